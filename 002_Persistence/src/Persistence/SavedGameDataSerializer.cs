@@ -1,0 +1,646 @@
+#pragma warning disable CS1591, CS0612, CS3021, IDE1006
+namespace Persistence
+{
+
+    public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.TypeModel
+    {
+        /// <summary>
+        /// Reads fields 1 to 3 as the bool, int and location dictionaries. Entries merge into any
+        /// dictionaries the instance already holds. Unknown fields are skipped.
+        /// </summary>
+        private static global::Persistence.SceneObjectSerializerData Read(global::Persistence.SceneObjectSerializerData instance, global::ProtoBuf.ProtoReader source)
+        {
+            int num;
+            // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends
+            // the loop.
+            while ((num = source.ReadFieldHeader()) > 0)
+                if (num != 1)
+                    if (num != 2)
+                        if (num != 3)
+                        {
+                            // The instance is created lazily at the first field so that it is
+                            // registered with NoteObject before any of its data is consumed.
+                            if (instance == null)
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.SceneObjectSerializerData(), source);
+                            source.SkipField();
+                        }
+                        else
+                        {
+                            if (instance == null)
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.SceneObjectSerializerData(), source);
+                            global::System.Collections.Generic.Dictionary<string, global::Persistence.SerializableLocation[]> obj3 = instance.locationDictionary;
+                            global::System.Collections.Generic.Dictionary<string, global::Persistence.SerializableLocation[]> obj4 = obj3;
+                            if (obj3 == null)
+                                obj3 = new global::System.Collections.Generic.Dictionary<string, global::Persistence.SerializableLocation[]>();
+                            // Every repeated entry of this field is one key/value pair, read as
+                            // its own sub-message.
+                            int num2 = source.FieldNumber;
+                            do
+                            {
+                                var obj10 = obj3;
+                                var obj11 = default(global::System.Collections.Generic.KeyValuePair<string, global::Persistence.SerializableLocation[]>);
+                                var item13 = obj11;
+                                var token8 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                var value5 = Read(item13, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token8, source);
+                                ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string, global::Persistence.SerializableLocation[]>>)obj10).Add(value5);
+                            }
+                            while (source.TryReadFieldHeader(num2));
+                            // The dictionary is assigned back only when a new one had to be
+                            // created. Otherwise the entries were already added to the instance's
+                            // own dictionary.
+                            obj4 = (object)obj4 == (object)obj3 ? null : obj3;
+                            if (obj4 != null)
+                                instance.locationDictionary = obj4;
+                        }
+                    else
+                    {
+                        if (instance == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.SceneObjectSerializerData(), source);
+                        global::System.Collections.Generic.Dictionary<string, global::Persistence.SerializableInt[]> obj6 = instance.intDictionary;
+                        global::System.Collections.Generic.Dictionary<string, global::Persistence.SerializableInt[]> obj7 = obj6;
+                        if (obj6 == null)
+                            obj6 = new global::System.Collections.Generic.Dictionary<string, global::Persistence.SerializableInt[]>();
+                        int num3 = source.FieldNumber;
+                        do
+                        {
+                            var obj12 = obj6;
+                            var obj13 = default(global::System.Collections.Generic.KeyValuePair<string, global::Persistence.SerializableInt[]>);
+                            var item15 = obj13;
+                            var token9 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var value6 = Read(item15, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token9, source);
+                            ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string, global::Persistence.SerializableInt[]>>)obj12).Add(value6);
+                        }
+                        while (source.TryReadFieldHeader(num3));
+                        obj7 = (object)obj7 == (object)obj6 ? null : obj6;
+                        if (obj7 != null)
+                            instance.intDictionary = obj7;
+                    }
+                else
+                {
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.SceneObjectSerializerData(), source);
+                    global::System.Collections.Generic.Dictionary<string, global::Persistence.SerializableBool[]> obj = instance.boolDictionary;
+                    global::System.Collections.Generic.Dictionary<string, global::Persistence.SerializableBool[]> obj2 = obj;
+                    if (obj == null)
+                        obj = new global::System.Collections.Generic.Dictionary<string, global::Persistence.SerializableBool[]>();
+                    int num4 = source.FieldNumber;
+                    do
+                    {
+                        var obj8 = obj;
+                        var obj9 = default(global::System.Collections.Generic.KeyValuePair<string, global::Persistence.SerializableBool[]>);
+                        var item14 = obj9;
+                        var token10 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var value7 = Read(item14, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token10, source);
+                        ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string, global::Persistence.SerializableBool[]>>)obj8).Add(value7);
+                    }
+                    while (source.TryReadFieldHeader(num4));
+                    obj2 = (object)obj2 == (object)obj ? null : obj;
+                    if (obj2 != null)
+                        instance.boolDictionary = obj2;
+                }
+            // An empty message still yields a new default instance, never null.
+            if (instance == null)
+                global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.SceneObjectSerializerData(), source);
+            return instance;
+        }
+        private static void Write(global::Persistence.GameProgressionData instance, global::ProtoBuf.ProtoWriter dest)
+        {
+            // Only the exact type is supported. A derived type would lose its extra fields, so it
+            // is rejected with an exception instead.
+            if (((object)instance).GetType() != typeof(global::Persistence.GameProgressionData))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Persistence.GameProgressionData), ((object)instance).GetType());
+            global::Persistence.GameProgressionData.AmbianceTimeLineInfo ambianceTimeLine = instance.AmbianceTimeLine;
+            if (ambianceTimeLine != null)
+            {
+                // Nested objects are written as length-prefixed sub-messages. StartSubItem and
+                // EndSubItem must always pair up around the nested Write call.
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(ambianceTimeLine, dest);
+                Write(ambianceTimeLine, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+            }
+            var arr1 = instance.MusicManagerCurrentTracks;
+            if (arr1 != null)
+            {
+                var arr = arr1;
+                // Each track is written as its own field-2 entry, in list order, and the reader
+                // restores them in that same order. A null list writes nothing.
+                for (int i = 0; i < arr.Count; i++)
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(arr[i], dest);
+                }
+            }
+            int currentStageIndex = instance.CurrentStageIndex;
+            // Zero is the default and is not written. A missing field 3 therefore leaves the
+            // reader's CurrentStageIndex at whatever value the instance already has.
+            if (currentStageIndex != 0)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(currentStageIndex, dest);
+            }
+            global::Persistence.GameProgressionData.ProgressionInfo progressionInfo = instance.progressionInfo;
+            if (progressionInfo != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
+                var token0 = global::ProtoBuf.ProtoWriter.StartSubItem(progressionInfo, dest);
+                Write(progressionInfo, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
+            }
+        }
+        /// <summary>
+        /// Each field is applied onto the existing instance, so a non-null instance passed in is
+        /// updated in place, not replaced. Fields that are absent from the stream keep whatever
+        /// value the instance already held.
+        /// </summary>
+        private static global::Persistence.GameProgressionData Read(global::Persistence.GameProgressionData instance, global::ProtoBuf.ProtoReader source)
+        {
+            int num;
+            while ((num = source.ReadFieldHeader()) > 0)
+                if (num != 1)
+                    if (num != 2)
+                        if (num != 3)
+                            if (num != 4)
+                            {
+                                if (instance == null)
+                                    global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.GameProgressionData(), source);
+                                source.SkipField();
+                            }
+                            else
+                            {
+                                if (instance == null)
+                                    global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.GameProgressionData(), source);
+                                global::Persistence.GameProgressionData.ProgressionInfo progressionInfo = instance.progressionInfo;
+                                var token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                // The existing nested object is passed in so that its fields are
+                                // merged. When the instance had none, Read creates one.
+                                var value2 = Read(progressionInfo, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
+                                progressionInfo = value2;
+                                // Read always returns an instance, so this assignment happens for
+                                // every field 4 that is present.
+                                if (progressionInfo != null)
+                                    instance.progressionInfo = progressionInfo;
+                            }
+                        else
+                        {
+                            if (instance == null)
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.GameProgressionData(), source);
+                            // Field 3 overwrites the current value. If the field repeats, the last
+                            // occurrence wins.
+                            int currentStageIndex = source.ReadInt32();
+                            instance.CurrentStageIndex = currentStageIndex;
+                        }
+                    else
+                    {
+                        if (instance == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.GameProgressionData(), source);
+                        var obj1 = instance.MusicManagerCurrentTracks;
+                        var obj2 = obj1;
+                        // Incoming tracks are appended to an existing list rather than replacing
+                        // it. If the list is null, a new one is created.
+                        if ((object)(obj1) == null)
+                            obj1 = new global::System.Collections.Generic.List<string>();
+                        int num2 = source.FieldNumber;
+                        do
+                        {
+                            obj1.Add(source.ReadString());
+                        }
+                        while (source.TryReadFieldHeader(num2));
+                        // When the list already existed, values were added to it in place and no
+                        // reassignment is needed. Only a newly created list is stored back on the
+                        // instance.
+                        obj2 = (object)obj2 == (object)obj1 ? null : obj1;
+                        if (obj2 != null)
+                            instance.MusicManagerCurrentTracks = obj2;
+                    }
+                else
+                {
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.GameProgressionData(), source);
+                    global::Persistence.GameProgressionData.AmbianceTimeLineInfo ambianceTimeLine = instance.AmbianceTimeLine;
+                    var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    var value = Read(ambianceTimeLine, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    ambianceTimeLine = value;
+                    if (ambianceTimeLine != null)
+                        instance.AmbianceTimeLine = ambianceTimeLine;
+                }
+            if (instance == null)
+                global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.GameProgressionData(), source);
+            return instance;
+        }
+        /// <summary>
+        /// Writes the inventory as fields 1 to 13. Null members and a false anorak flag are
+        /// omitted, so those fields read back as their existing or default values.
+        /// </summary>
+        private static void Write(global::Persistence.PlayerInventoryInfo instance, global::ProtoBuf.ProtoWriter dest)
+        {
+            if (((object)instance).GetType() != typeof(global::Persistence.PlayerInventoryInfo))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Persistence.PlayerInventoryInfo), ((object)instance).GetType());
+            bool isAnorakEquiped = instance.IsAnorakEquiped;
+            // A false value is never written, so reading cannot turn true back into false on an
+            // instance that is reused.
+            if (isAnorakEquiped)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(isAnorakEquiped, dest);
+            }
+            global::Persistence.PlayerInventoryInfo.RifleInfo rifleInfo = instance.rifleInfo;
+            if (rifleInfo != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(rifleInfo, dest);
+                Write(rifleInfo, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+            }
+            global::Persistence.PlayerInventoryInfo.FlareGunInfo flareGunInfo = instance.flareGunInfo;
+            if (flareGunInfo != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
+                var token0 = global::ProtoBuf.ProtoWriter.StartSubItem(flareGunInfo, dest);
+                Write(flareGunInfo, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
+            }
+            global::Persistence.PlayerInventoryInfo.PolaroidInfo polaroidInfo = instance.polaroidInfo;
+            if (polaroidInfo != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
+                var token1 = global::ProtoBuf.ProtoWriter.StartSubItem(polaroidInfo, dest);
+                Write(polaroidInfo, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
+            }
+            global::Persistence.PlayerInventoryInfo.WorldMapInfo worldMapInfo = instance.worldMapInfo;
+            if (worldMapInfo != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
+                var token2 = global::ProtoBuf.ProtoWriter.StartSubItem(worldMapInfo, dest);
+                Write(worldMapInfo, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+            }
+            global::Persistence.PlayerInventoryInfo.JournalInfo journalInfo = instance.journalInfo;
+            if (journalInfo != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
+                var token3 = global::ProtoBuf.ProtoWriter.StartSubItem(journalInfo, dest);
+                Write(journalInfo, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
+            }
+            global::Persistence.PlayerInventoryInfo.HatchetInfo hatchetInfo = instance.hatchetInfo;
+            if (hatchetInfo != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
+                var token4 = global::ProtoBuf.ProtoWriter.StartSubItem(hatchetInfo, dest);
+                Write(hatchetInfo, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
+            }
+            global::Persistence.PlayerInventoryInfo.CrowbarInfo crowbarInfo = instance.crowbarInfo;
+            if (crowbarInfo != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
+                var token5 = global::ProtoBuf.ProtoWriter.StartSubItem(crowbarInfo, dest);
+                Write(crowbarInfo, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token5, dest);
+            }
+            global::Persistence.PlayerInventoryInfo.HammerInfo hammerInfo = instance.hammerInfo;
+            if (hammerInfo != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
+                var token6 = global::ProtoBuf.ProtoWriter.StartSubItem(hammerInfo, dest);
+                Write(hammerInfo, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token6, dest);
+            }
+            global::Persistence.CombineData combineData = instance.combineData;
+            if (combineData != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
+                var token7 = global::ProtoBuf.ProtoWriter.StartSubItem(combineData, dest);
+                Write(combineData, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token7, dest);
+            }
+            // A null array writes nothing, and so does an empty one. Both read back as "field
+            // absent", which leaves the instance's existing value unchanged.
+            var arr = instance.InventoryShortcuts;
+            if (arr != null)
+            {
+                // Shortcuts are written unpacked, one varint per header. The reader accepts this
+                // form as well as the packed form.
+                for (int i = 0; i < arr.Length; i++)
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(arr[i], dest);
+                }
+            }
+            string[] inventoryShortcutsGUID = instance.inventoryShortcutsGUID;
+            if (inventoryShortcutsGUID != null)
+                for (int i = 0; i < inventoryShortcutsGUID.Length; i++)
+                {
+                    string val = inventoryShortcutsGUID[i];
+                    // Null entries are skipped. The array read back is therefore shorter than the
+                    // written one whenever it held nulls, and the positions after a null shift
+                    // down by one.
+                    if (val is null)
+                        continue;
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(val, dest);
+                }
+            global::Persistence.PlayerInventoryInfo.RevolverInfo revolverInfo = instance.revolverInfo;
+            if (revolverInfo != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, dest);
+                var token8 = global::ProtoBuf.ProtoWriter.StartSubItem(revolverInfo, dest);
+                Write(revolverInfo, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token8, dest);
+            }
+        }
+        /// <summary>
+        /// Field numbers here must stay in step with the Write method above. If they drift apart,
+        /// values are silently routed to the wrong members or skipped.
+        /// </summary>
+        private static global::Persistence.PlayerInventoryInfo Read(global::Persistence.PlayerInventoryInfo instance, global::ProtoBuf.ProtoReader source)
+        {
+            int num;
+            while ((num = source.ReadFieldHeader()) > 0)
+                if (num != 1)
+                    if (num != 2)
+                        if (num != 3)
+                            if (num != 4)
+                                if (num != 5)
+                                    if (num != 6)
+                                        if (num != 7)
+                                            if (num != 8)
+                                                if (num != 9)
+                                                    if (num != 10)
+                                                        if (num != 11)
+                                                            if (num != 12)
+                                                                if (num != 13)
+                                                                {
+                                                                    // Unrecognised field numbers are skipped, so data
+                                                                    // from newer fields does not break this reader.
+                                                                    if (instance == null)
+                                                                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
+                                                                    source.SkipField();
+                                                                }
+                                                                else
+                                                                {
+                                                                    if (instance == null)
+                                                                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
+                                                                    global::Persistence.PlayerInventoryInfo.RevolverInfo revolverInfo = instance.revolverInfo;
+                                                                    var token11 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                                                    var value11 = Read(revolverInfo, source);
+                                                                    global::ProtoBuf.ProtoReader.EndSubItem(token11, source);
+                                                                    revolverInfo = value11;
+                                                                    if (revolverInfo != null)
+                                                                        instance.revolverInfo = revolverInfo;
+                                                                }
+                                                            else
+                                                            {
+                                                                if (instance == null)
+                                                                    global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
+                                                                string[] inventoryShortcutsGUID = instance.inventoryShortcutsGUID;
+                                                                string[] val;
+                                                                var items = new global::System.Collections.Generic.List<string>();
+                                                                int num8 = source.FieldNumber;
+                                                                do
+                                                                {
+                                                                    items.Add(source.ReadString());
+                                                                }
+                                                                while (source.TryReadFieldHeader(num8));
+                                                                val = inventoryShortcutsGUID;
+                                                                int oldLen5;
+                                                                if (val is null) oldLen5 = 0;
+                                                                else oldLen5 = val.Length;
+                                                                num8 = oldLen5;
+                                                                // Repeated field 12 is appended to any existing
+                                                                // array, not substituted for it. With an existing
+                                                                // length of 2 and 3 strings read, the new array has
+                                                                // length 5: slots 0 to 1 hold the old values and
+                                                                // slots 2 to 4 hold the new ones.
+                                                                inventoryShortcutsGUID = new string[oldLen5 + items.Count];
+                                                                if (num8 != 0)
+                                                                    val.CopyTo(inventoryShortcutsGUID, 0);
+                                                                items.CopyTo(inventoryShortcutsGUID, num8);
+                                                                val = inventoryShortcutsGUID;
+                                                                if (val != null)
+                                                                    instance.inventoryShortcutsGUID = val;
+                                                            }
+                                                        else
+                                                        {
+                                                            if (instance == null)
+                                                                global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
+                                                            int[] inventoryShortcuts = instance.InventoryShortcuts;
+                                                            int[] val0;
+                                                            var items0 = new global::System.Collections.Generic.List<int>();
+                                                            // Field 11 is accepted in two encodings. A
+                                                            // length-delimited (String wire type) field holds a
+                                                            // packed run of varints. Any other wire type means
+                                                            // one varint per field header, repeated.
+                                                            if (source.WireType == global::ProtoBuf.WireType.String)
+                                                            {
+                                                                var token12 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                                                // The packed run ends when the sub-item's length is
+                                                                // used up. An empty packed block adds no values, but
+                                                                // the array is still reallocated.
+                                                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
+                                                                    items0.Add(source.ReadInt32());
+                                                                global::ProtoBuf.ProtoReader.EndSubItem(token12, source);
+                                                            }
+                                                            else
+                                                            {
+                                                                // Consecutive headers with the same field number are
+                                                                // read as one run. TryReadFieldHeader only consumes
+                                                                // the next header when it matches, so a different
+                                                                // field is left for the outer loop.
+                                                                int num9 = source.FieldNumber;
+                                                                do
+                                                                {
+                                                                    items0.Add(source.ReadInt32());
+                                                                }
+                                                                while (source.TryReadFieldHeader(num9));
+                                                            }
+                                                            val0 = inventoryShortcuts;
+                                                            int oldLen6;
+                                                            if (val0 is null) oldLen6 = 0;
+                                                            else oldLen6 = val0.Length;
+                                                            num = oldLen6;
+                                                            // Shortcuts are appended in the same way as the GUID
+                                                            // array. An existing array of 4 plus 6 values read
+                                                            // gives a new array of 10, with the read values
+                                                            // starting at index 4.
+                                                            inventoryShortcuts = new int[oldLen6 + items0.Count];
+                                                            if (num != 0)
+                                                                val0.CopyTo(inventoryShortcuts, 0);
+                                                            items0.CopyTo(inventoryShortcuts, num);
+                                                            val0 = inventoryShortcuts;
+                                                            if (val0 != null)
+                                                                instance.InventoryShortcuts = val0;
+                                                        }
+                                                    else
+                                                    {
+                                                        if (instance == null)
+                                                            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
+                                                        global::Persistence.CombineData combineData = instance.combineData;
+                                                        var token10 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                                        var value10 = Read(combineData, source);
+                                                        global::ProtoBuf.ProtoReader.EndSubItem(token10, source);
+                                                        combineData = value10;
+                                                        if (combineData != null)
+                                                            instance.combineData = combineData;
+                                                    }
+                                                else
+                                                {
+                                                    if (instance == null)
+                                                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
+                                                    global::Persistence.PlayerInventoryInfo.HammerInfo hammerInfo = instance.hammerInfo;
+                                                    var token9 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                                    var value9 = Read(hammerInfo, source);
+                                                    global::ProtoBuf.ProtoReader.EndSubItem(token9, source);
+                                                    hammerInfo = value9;
+                                                    if (hammerInfo != null)
+                                                        instance.hammerInfo = hammerInfo;
+                                                }
+                                            else
+                                            {
+                                                if (instance == null)
+                                                    global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
+                                                global::Persistence.PlayerInventoryInfo.CrowbarInfo crowbarInfo = instance.crowbarInfo;
+                                                var token8 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                                var value8 = Read(crowbarInfo, source);
+                                                global::ProtoBuf.ProtoReader.EndSubItem(token8, source);
+                                                crowbarInfo = value8;
+                                                if (crowbarInfo != null)
+                                                    instance.crowbarInfo = crowbarInfo;
+                                            }
+                                        else
+                                        {
+                                            if (instance == null)
+                                                global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
+                                            global::Persistence.PlayerInventoryInfo.HatchetInfo hatchetInfo = instance.hatchetInfo;
+                                            var token7 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                            var value7 = Read(hatchetInfo, source);
+                                            global::ProtoBuf.ProtoReader.EndSubItem(token7, source);
+                                            hatchetInfo = value7;
+                                            if (hatchetInfo != null)
+                                                instance.hatchetInfo = hatchetInfo;
+                                        }
+                                    else
+                                    {
+                                        if (instance == null)
+                                            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
+                                        global::Persistence.PlayerInventoryInfo.JournalInfo journalInfo = instance.journalInfo;
+                                        var token6 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                        var value6 = Read(journalInfo, source);
+                                        global::ProtoBuf.ProtoReader.EndSubItem(token6, source);
+                                        journalInfo = value6;
+                                        if (journalInfo != null)
+                                            instance.journalInfo = journalInfo;
+                                    }
+                                else
+                                {
+                                    if (instance == null)
+                                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
+                                    global::Persistence.PlayerInventoryInfo.WorldMapInfo worldMapInfo = instance.worldMapInfo;
+                                    var token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                    var value5 = Read(worldMapInfo, source);
+                                    global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
+                                    worldMapInfo = value5;
+                                    if (worldMapInfo != null)
+                                        instance.worldMapInfo = worldMapInfo;
+                                }
+                            else
+                            {
+                                if (instance == null)
+                                    global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
+                                global::Persistence.PlayerInventoryInfo.PolaroidInfo polaroidInfo = instance.polaroidInfo;
+                                var token4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                var value4 = Read(polaroidInfo, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token4, source);
+                                polaroidInfo = value4;
+                                if (polaroidInfo != null)
+                                    instance.polaroidInfo = polaroidInfo;
+                            }
+                        else
+                        {
+                            if (instance == null)
+                                global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
+                            global::Persistence.PlayerInventoryInfo.FlareGunInfo flareGunInfo = instance.flareGunInfo;
+                            var token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var value3 = Read(flareGunInfo, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
+                            flareGunInfo = value3;
+                            if (flareGunInfo != null)
+                                instance.flareGunInfo = flareGunInfo;
+                        }
+                    else
+                    {
+                        if (instance == null)
+                            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
+                        global::Persistence.PlayerInventoryInfo.RifleInfo rifleInfo = instance.rifleInfo;
+                        var token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var value2 = Read(rifleInfo, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
+                        rifleInfo = value2;
+                        if (rifleInfo != null)
+                            instance.rifleInfo = rifleInfo;
+                    }
+                else
+                {
+                    if (instance == null)
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
+                    // Field 1 is assigned directly. Repeated occurrences overwrite each other, and
+                    // the last one wins.
+                    bool isAnorakEquiped = source.ReadBoolean();
+                    instance.IsAnorakEquiped = isAnorakEquiped;
+                }
+            if (instance == null)
+                global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
+            return instance;
+        }
+        /// <summary>
+        /// Every flag is written unconditionally, false included. Unlike the other types, this
+        /// means reading the data always resets each of the ten prompt settings.
+        /// </summary>
+        private static void Write(global::Persistence.ButtonPromptsData instance, global::ProtoBuf.ProtoWriter dest)
+        {
+            if (((object)instance).GetType() != typeof(global::Persistence.ButtonPromptsData))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Persistence.ButtonPromptsData), ((object)instance).GetType());
+            bool allPrompts = instance.allPrompts;
+            // Fields 1 to 10 are written in ascending order, each as a single varint boolean.
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(allPrompts, dest);
+            bool polaroidPrompts = instance.polaroidPrompts;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(polaroidPrompts, dest);
+            bool hatchetPrompts = instance.hatchetPrompts;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(hatchetPrompts, dest);
+            bool steakPrompts = instance.steakPrompts;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(steakPrompts, dest);
+            bool riflePrompts = instance.riflePrompts;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(riflePrompts, dest);
+            bool flareGunPrompts = instance.flareGunPrompts;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(flareGunPrompts, dest);
+            bool vehiclePrompts = instance.vehiclePrompts;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(vehiclePrompts, dest);
+            bool crowbarPrompts = instance.crowbarPrompts;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(crowbarPrompts, dest);
+            bool hammerPrompts = instance.hammerPrompts;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(hammerPrompts, dest);
+            bool revolverPrompts = instance.revolverPrompts;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(revolverPrompts, dest);
+        }
+    }
+
+}
+
+#pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,0 +1,600 @@
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+#pragma warning disable CS1591
+
+public sealed partial class SavedGameDataSerializer : TypeModel {
+    /// <summary>
+    /// Writes each collection as repeated fields 1 to 11 in order. A null collection writes
+    /// nothing, and so does an empty one, so on reading both come back as null unless the target
+    /// object already had a list.
+    /// </summary>
+    private static void Write(Persistence.GameProgressionData.ProgressionInfo obj, ProtoWriter writer) {
+        Persistence.GameProgressionData.ProgressionInfo subject = obj;
+        // Only the exact type is accepted. A derived instance would have members this writer never
+        // emits, so it is rejected instead of being silently truncated.
+        if (obj.GetType() != typeof(Persistence.GameProgressionData.ProgressionInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(Persistence.GameProgressionData.ProgressionInfo), obj.GetType());
+        if (subject.quests != null) {
+            List<Persistence.GameProgressionData.ProgressionInfo.Quest>.Enumerator enumerator = subject.quests.GetEnumerator();
+            try {
+                while (enumerator.MoveNext()) {
+                    Persistence.GameProgressionData.ProgressionInfo.Quest current = enumerator.Current;
+                    // Every quest is framed as its own length-delimited sub-message under field 1,
+                    // one header per element.
+                    ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, writer);
+                    Write(current, writer);
+                    ProtoWriter.EndSubItem(token, writer);
+                }
+            }
+            finally {
+                enumerator.Dispose();
+            }
+        }
+        if (subject.questDiscoveryOrderedList != null) {
+            List<int>.Enumerator enumerator2 = subject.questDiscoveryOrderedList.GetEnumerator();
+            try {
+                while (enumerator2.MoveNext()) {
+                    int current2 = enumerator2.Current;
+                    // The discovery order is written unpacked, one varint header per index. Order
+                    // matters because list position is the discovery sequence.
+                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                    ProtoWriter.WriteInt32(current2, writer);
+                }
+            }
+            finally {
+                enumerator2.Dispose();
+            }
+        }
+        if (subject.logs != null) {
+            List<Persistence.GameProgressionData.ProgressionInfo.Log>.Enumerator enumerator3 = subject.logs.GetEnumerator();
+            try {
+                while (enumerator3.MoveNext()) {
+                    Persistence.GameProgressionData.ProgressionInfo.Log current3 = enumerator3.Current;
+                    ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+                    SubItemToken token2 = ProtoWriter.StartSubItem(current3, writer);
+                    Write(current3, writer);
+                    ProtoWriter.EndSubItem(token2, writer);
+                }
+            }
+            finally {
+                enumerator3.Dispose();
+            }
+        }
+        if (subject.logsDiscoveryOrderedList != null) {
+            List<int>.Enumerator enumerator4 = subject.logsDiscoveryOrderedList.GetEnumerator();
+            try {
+                while (enumerator4.MoveNext()) {
+                    int current4 = enumerator4.Current;
+                    ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                    ProtoWriter.WriteInt32(current4, writer);
+                }
+            }
+            finally {
+                enumerator4.Dispose();
+            }
+        }
+        if (subject.cases != null) {
+            List<Persistence.GameProgressionData.ProgressionInfo.Case>.Enumerator enumerator5 = subject.cases.GetEnumerator();
+            try {
+                while (enumerator5.MoveNext()) {
+                    Persistence.GameProgressionData.ProgressionInfo.Case current5 = enumerator5.Current;
+                    ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+                    SubItemToken token3 = ProtoWriter.StartSubItem(current5, writer);
+                    Write(current5, writer);
+                    ProtoWriter.EndSubItem(token3, writer);
+                }
+            }
+            finally {
+                enumerator5.Dispose();
+            }
+        }
+        if (subject.casesDiscoveryOrderedList != null) {
+            List<int>.Enumerator enumerator6 = subject.casesDiscoveryOrderedList.GetEnumerator();
+            try {
+                while (enumerator6.MoveNext()) {
+                    int current6 = enumerator6.Current;
+                    ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                    ProtoWriter.WriteInt32(current6, writer);
+                }
+            }
+            finally {
+                enumerator6.Dispose();
+            }
+        }
+        if (subject.documents != null) {
+            List<Persistence.GameProgressionData.ProgressionInfo.Document>.Enumerator enumerator7 = subject.documents.GetEnumerator();
+            try {
+                while (enumerator7.MoveNext()) {
+                    Persistence.GameProgressionData.ProgressionInfo.Document current7 = enumerator7.Current;
+                    ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+                    SubItemToken token4 = ProtoWriter.StartSubItem(current7, writer);
+                    Write(current7, writer);
+                    ProtoWriter.EndSubItem(token4, writer);
+                }
+            }
+            finally {
+                enumerator7.Dispose();
+            }
+        }
+        if (subject.documentsDiscoveryOrderedList != null) {
+            List<int>.Enumerator enumerator8 = subject.documentsDiscoveryOrderedList.GetEnumerator();
+            try {
+                while (enumerator8.MoveNext()) {
+                    int current8 = enumerator8.Current;
+                    ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                    ProtoWriter.WriteInt32(current8, writer);
+                }
+            }
+            finally {
+                enumerator8.Dispose();
+            }
+        }
+        if (subject.Visions != null) {
+            // Dictionary enumeration order is not a stable contract, so the order of field 9
+            // entries in the stream may differ between saves of equal data.
+            Dictionary<int, Persistence.VisionData>.Enumerator enumerator9 = subject.Visions.GetEnumerator();
+            try {
+                while (enumerator9.MoveNext()) {
+                    KeyValuePair<int, Persistence.VisionData> current9 = enumerator9.Current;
+                    ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
+                    // A KeyValuePair is a struct, so no instance is passed for reference tracking.
+                    // The pair is framed as a length-prefixed sub-message like the class items.
+                    SubItemToken token5 = ProtoWriter.StartSubItem(null, writer);
+                    Write(current9, writer);
+                    ProtoWriter.EndSubItem(token5, writer);
+                }
+            }
+            finally {
+                enumerator9.Dispose();
+            }
+        }
+        if (subject.Markers != null) {
+            List<Persistence.GameProgressionData.ProgressionInfo.Marker>.Enumerator enumerator10 = subject.Markers.GetEnumerator();
+            try {
+                while (enumerator10.MoveNext()) {
+                    Persistence.GameProgressionData.ProgressionInfo.Marker current10 = enumerator10.Current;
+                    ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
+                    SubItemToken token6 = ProtoWriter.StartSubItem(current10, writer);
+                    Write(current10, writer);
+                    ProtoWriter.EndSubItem(token6, writer);
+                }
+            }
+            finally {
+                enumerator10.Dispose();
+            }
+        }
+        if (subject.extraPhotos != null) {
+            List<Persistence.GameProgressionData.ProgressionInfo.ExtraPhoto>.Enumerator enumerator11 = subject.extraPhotos.GetEnumerator();
+            try {
+                while (enumerator11.MoveNext()) {
+                    Persistence.GameProgressionData.ProgressionInfo.ExtraPhoto current11 = enumerator11.Current;
+                    ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
+                    SubItemToken token7 = ProtoWriter.StartSubItem(current11, writer);
+                    Write(current11, writer);
+                    ProtoWriter.EndSubItem(token7, writer);
+                }
+            }
+            finally {
+                enumerator11.Dispose();
+            }
+        }
+    }
+    /// <summary>
+    /// The obj argument may be null, in which case the instance is created lazily at the first
+    /// field seen. Any list that is already present is extended, not replaced.
+    /// </summary>
+    private static Persistence.GameProgressionData.ProgressionInfo Read(Persistence.GameProgressionData.ProgressionInfo obj, ProtoReader reader) {
+        int result;
+        // Field numbers are dispatched through nested comparisons. Each number must match the one
+        // Write emits for the same member, or saved data lands in the wrong list. For example,
+        // cases are written and read as 5, and their discovery order as 6.
+        while ((result = reader.ReadFieldHeader()) > 0) {
+            if (result != 1) {
+                if (result != 2) {
+                    if (result != 3) {
+                        if (result != 4) {
+                            if (result == 5) {
+                                if (obj == null)
+                                    ProtoReader.NoteObject((obj = new Persistence.GameProgressionData.ProgressionInfo()), reader);
+                                List<Persistence.GameProgressionData.ProgressionInfo.Case> list4 = obj.cases;
+                                List<Persistence.GameProgressionData.ProgressionInfo.Case> list5 = list4;
+                                // The original reference is kept beforehand so the check below can
+                                // tell whether the list was created here.
+                                if (list4 == null) list4 = new List<Persistence.GameProgressionData.ProgressionInfo.Case>();
+                                int fieldNumber4 = reader.FieldNumber;
+                                do {
+                                    List<Persistence.GameProgressionData.ProgressionInfo.Case> list6 = list4;
+                                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                                    Persistence.GameProgressionData.ProgressionInfo.Case item4 = Read((Persistence.GameProgressionData.ProgressionInfo.Case)null, reader);
+                                    ProtoReader.EndSubItem(token, reader);
+                                    list6.Add(item4);
+                                } while (reader.TryReadFieldHeader(fieldNumber4));
+                                // Assign back only when a new list was created. If a list already
+                                // existed, items were appended to it in place, so repeated field 5
+                                // blocks or a prefilled object accumulate instead of replacing.
+                                if (list5 != list4) obj.cases = list4;
+                            }
+                            else if (result == 6) {
+                                if (obj == null)
+                                    ProtoReader.NoteObject((obj = new Persistence.GameProgressionData.ProgressionInfo()), reader);
+                                List<int> list7 = obj.casesDiscoveryOrderedList;
+                                List<int> list8 = list7;
+                                if (list7 == null) list7 = new List<int>();
+                                // Integer lists accept both wire forms. Varint entries are
+                                // repeated one per field header, and a length-delimited block
+                                // holds packed varints. Write only emits the unpacked form, but a
+                                // stream with packed entries still loads.
+                                if (reader.WireType != WireType.String) {
+                                    int fieldNumber5 = reader.FieldNumber;
+                                    do {
+                                        list7.Add(reader.ReadInt32());
+                                    } while (reader.TryReadFieldHeader(fieldNumber5));
+                                }
+                                else {
+                                    // A packed block is bounded by its length prefix. HasSubValue
+                                    // stops at that boundary, so trailing fields of the outer
+                                    // message are not eaten.
+                                    SubItemToken token2 = ProtoReader.StartSubItem(reader);
+                                    while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                                        list7.Add(reader.ReadInt32());
+                                    ProtoReader.EndSubItem(token2, reader);
+                                }
+                                if (list8 != list7) obj.casesDiscoveryOrderedList = list7;
+                            }
+                            else if (result == 7) {
+                                if (obj == null)
+                                    ProtoReader.NoteObject((obj = new Persistence.GameProgressionData.ProgressionInfo()), reader);
+                                List<Persistence.GameProgressionData.ProgressionInfo.Document> list9 = obj.documents;
+                                List<Persistence.GameProgressionData.ProgressionInfo.Document> list10 = list9;
+                                if (list9 == null) list9 = new List<Persistence.GameProgressionData.ProgressionInfo.Document>();
+                                int fieldNumber6 = reader.FieldNumber;
+                                do {
+                                    List<Persistence.GameProgressionData.ProgressionInfo.Document> list11 = list9;
+                                    SubItemToken token3 = ProtoReader.StartSubItem(reader);
+                                    Persistence.GameProgressionData.ProgressionInfo.Document item5 = Read((Persistence.GameProgressionData.ProgressionInfo.Document)null, reader);
+                                    ProtoReader.EndSubItem(token3, reader);
+                                    list11.Add(item5);
+                                } while (reader.TryReadFieldHeader(fieldNumber6));
+                                if (list10 != list9) obj.documents = list9;
+                            }
+                            else if (result == 8) {
+                                if (obj == null)
+                                    ProtoReader.NoteObject((obj = new Persistence.GameProgressionData.ProgressionInfo()), reader);
+                                List<int> list12 = obj.documentsDiscoveryOrderedList;
+                                List<int> list13 = list12;
+                                if (list12 == null) list12 = new List<int>();
+                                if (reader.WireType != WireType.String) {
+                                    int fieldNumber7 = reader.FieldNumber;
+                                    do {
+                                        list12.Add(reader.ReadInt32());
+                                    } while (reader.TryReadFieldHeader(fieldNumber7));
+                                }
+                                else {
+                                    SubItemToken token4 = ProtoReader.StartSubItem(reader);
+                                    while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                                        list12.Add(reader.ReadInt32());
+                                    ProtoReader.EndSubItem(token4, reader);
+                                }
+                                if (list13 != list12) obj.documentsDiscoveryOrderedList = list12;
+                            }
+                            else if (result == 9) {
+                                if (obj == null)
+                                    ProtoReader.NoteObject((obj = new Persistence.GameProgressionData.ProgressionInfo()), reader);
+                                Dictionary<int, Persistence.VisionData> dictionary = obj.Visions;
+                                Dictionary<int, Persistence.VisionData> dictionary2 = dictionary;
+                                if (dictionary == null) dictionary = new Dictionary<int, Persistence.VisionData>();
+                                int fieldNumber8 = reader.FieldNumber;
+                                do {
+                                    Dictionary<int, Persistence.VisionData> dictionary3 = dictionary;
+                                    // This is a default-valued placeholder. The pair Read fills in
+                                    // key and value from the sub-message, so a missing key comes
+                                    // back as 0.
+                                    KeyValuePair<int, Persistence.VisionData> emptyPair = default(KeyValuePair<int, Persistence.VisionData>);
+                                    SubItemToken tokenVision = ProtoReader.StartSubItem(reader);
+                                    // Each entry is read into a default pair and then added
+                                    // through ICollection. A key that repeats in the stream makes
+                                    // Dictionary throw instead of overwriting the earlier entry.
+                                    KeyValuePair<int, Persistence.VisionData> itemVision = Read(emptyPair, reader);
+                                    ProtoReader.EndSubItem(tokenVision, reader);
+                                    ((ICollection<KeyValuePair<int, Persistence.VisionData>>)dictionary3).Add(itemVision);
+                                } while (reader.TryReadFieldHeader(fieldNumber8));
+                                if (dictionary2 != dictionary) obj.Visions = dictionary;
+                            }
+                            else if (result == 10) {
+                                if (obj == null)
+                                    ProtoReader.NoteObject((obj = new Persistence.GameProgressionData.ProgressionInfo()), reader);
+                                List<Persistence.GameProgressionData.ProgressionInfo.Marker> list14 = obj.Markers;
+                                List<Persistence.GameProgressionData.ProgressionInfo.Marker> list15 = list14;
+                                if (list14 == null) list14 = new List<Persistence.GameProgressionData.ProgressionInfo.Marker>();
+                                int fieldNumber9 = reader.FieldNumber;
+                                do {
+                                    List<Persistence.GameProgressionData.ProgressionInfo.Marker> list16 = list14;
+                                    SubItemToken token5 = ProtoReader.StartSubItem(reader);
+                                    Persistence.GameProgressionData.ProgressionInfo.Marker item6 = Read((Persistence.GameProgressionData.ProgressionInfo.Marker)null, reader);
+                                    ProtoReader.EndSubItem(token5, reader);
+                                    list16.Add(item6);
+                                } while (reader.TryReadFieldHeader(fieldNumber9));
+                                if (list15 != list14) obj.Markers = list14;
+                            }
+                            else if (result == 11) {
+                                if (obj == null)
+                                    ProtoReader.NoteObject((obj = new Persistence.GameProgressionData.ProgressionInfo()), reader);
+                                List<Persistence.GameProgressionData.ProgressionInfo.ExtraPhoto> list17 = obj.extraPhotos;
+                                List<Persistence.GameProgressionData.ProgressionInfo.ExtraPhoto> list18 = list17;
+                                if (list17 == null) list17 = new List<Persistence.GameProgressionData.ProgressionInfo.ExtraPhoto>();
+                                int fieldNumber10 = reader.FieldNumber;
+                                do {
+                                    List<Persistence.GameProgressionData.ProgressionInfo.ExtraPhoto> list19 = list17;
+                                    SubItemToken token6 = ProtoReader.StartSubItem(reader);
+                                    Persistence.GameProgressionData.ProgressionInfo.ExtraPhoto item7 = Read((Persistence.GameProgressionData.ProgressionInfo.ExtraPhoto)null, reader);
+                                    ProtoReader.EndSubItem(token6, reader);
+                                    list19.Add(item7);
+                                } while (reader.TryReadFieldHeader(fieldNumber10));
+                                if (list18 != list17) obj.extraPhotos = list17;
+                            }
+                            else {
+                                // The object is created before an unknown field is skipped, so a
+                                // message holding only unrecognised fields still produces an
+                                // instance, and fields added later do not break loading.
+                                if (obj == null) ProtoReader.NoteObject((obj = new Persistence.GameProgressionData.ProgressionInfo()), reader);
+                                reader.SkipField();
+                            }
+                        }
+                        else {
+                            if (obj == null)
+                                ProtoReader.NoteObject((obj = new Persistence.GameProgressionData.ProgressionInfo()), reader);
+                            List<int> list20 = obj.logsDiscoveryOrderedList;
+                            List<int> list21 = list20;
+                            if (list20 == null) list20 = new List<int>();
+                            if (reader.WireType != WireType.String) {
+                                int fieldNumber11 = reader.FieldNumber;
+                                do {
+                                    list20.Add(reader.ReadInt32());
+                                } while (reader.TryReadFieldHeader(fieldNumber11));
+                            }
+                            else {
+                                SubItemToken token7 = ProtoReader.StartSubItem(reader);
+                                while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                                    list20.Add(reader.ReadInt32());
+                                ProtoReader.EndSubItem(token7, reader);
+                            }
+                            if (list21 != list20) obj.logsDiscoveryOrderedList = list20;
+                        }
+                    }
+                    else {
+                        if (obj == null)
+                            ProtoReader.NoteObject((obj = new Persistence.GameProgressionData.ProgressionInfo()), reader);
+                        List<Persistence.GameProgressionData.ProgressionInfo.Log> list22 = obj.logs;
+                        List<Persistence.GameProgressionData.ProgressionInfo.Log> list23 = list22;
+                        if (list22 == null) list22 = new List<Persistence.GameProgressionData.ProgressionInfo.Log>();
+                        int fieldNumber12 = reader.FieldNumber;
+                        do {
+                            List<Persistence.GameProgressionData.ProgressionInfo.Log> list24 = list22;
+                            SubItemToken token8 = ProtoReader.StartSubItem(reader);
+                            Persistence.GameProgressionData.ProgressionInfo.Log item8 = Read((Persistence.GameProgressionData.ProgressionInfo.Log)null, reader);
+                            ProtoReader.EndSubItem(token8, reader);
+                            list24.Add(item8);
+                        } while (reader.TryReadFieldHeader(fieldNumber12));
+                        if (list23 != list22) obj.logs = list22;
+                    }
+                }
+                else {
+                    if (obj == null)
+                        ProtoReader.NoteObject((obj = new Persistence.GameProgressionData.ProgressionInfo()), reader);
+                    List<int> list25 = obj.questDiscoveryOrderedList;
+                    List<int> list26 = list25;
+                    if (list25 == null) list25 = new List<int>();
+                    if (reader.WireType != WireType.String) {
+                        int fieldNumber13 = reader.FieldNumber;
+                        do {
+                            list25.Add(reader.ReadInt32());
+                        } while (reader.TryReadFieldHeader(fieldNumber13));
+                    }
+                    else {
+                        SubItemToken token9 = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                            list25.Add(reader.ReadInt32());
+                        ProtoReader.EndSubItem(token9, reader);
+                    }
+                    if (list26 != list25) obj.questDiscoveryOrderedList = list25;
+                }
+            }
+            else {
+                if (obj == null)
+                    ProtoReader.NoteObject((obj = new Persistence.GameProgressionData.ProgressionInfo()), reader);
+                List<Persistence.GameProgressionData.ProgressionInfo.Quest> list27 = obj.quests;
+                List<Persistence.GameProgressionData.ProgressionInfo.Quest> list28 = list27;
+                if (list27 == null) list27 = new List<Persistence.GameProgressionData.ProgressionInfo.Quest>();
+                int fieldNumber14 = reader.FieldNumber;
+                do {
+                    List<Persistence.GameProgressionData.ProgressionInfo.Quest> list29 = list27;
+                    SubItemToken token10 = ProtoReader.StartSubItem(reader);
+                    Persistence.GameProgressionData.ProgressionInfo.Quest item9 = Read((Persistence.GameProgressionData.ProgressionInfo.Quest)null, reader);
+                    ProtoReader.EndSubItem(token10, reader);
+                    list29.Add(item9);
+                } while (reader.TryReadFieldHeader(fieldNumber14));
+                if (list28 != list27) obj.quests = list27;
+            }
+        }
+        // An empty message, with no fields at all, still yields a fresh instance, never null. This
+        // applies to the first call, where obj is null.
+        if (obj == null)
+            ProtoReader.NoteObject((obj = new Persistence.GameProgressionData.ProgressionInfo()), reader);
+        return obj;
+    }
+
+    private static void Write(Persistence.PlayerInventoryInfo.RifleInfo obj, ProtoWriter writer) {
+        Persistence.PlayerInventoryInfo.RifleInfo subject = obj;
+        if (obj.GetType() != typeof(Persistence.PlayerInventoryInfo.RifleInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(Persistence.PlayerInventoryInfo.RifleInfo), obj.GetType());
+        // Zero ammo is the protobuf default and is omitted. A missing field 1 reads back as
+        // whatever the constructor sets, so a nonzero constructor default would turn a saved 0
+        // into that default.
+        int ammoLeftInRifle = subject.AmmoLeftInRifle;
+        if (ammoLeftInRifle != 0) {
+            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteInt32(ammoLeftInRifle, writer);
+        }
+        // FirstReload is written unconditionally, including when it is false. So field 2 is always
+        // present, and a saved false overrides any constructor default on load.
+        bool firstReload = subject.FirstReload;
+        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteBoolean(firstReload, writer);
+    }
+    /// <summary>
+    /// Field 1 is the ammo count and field 2 is the first-reload flag. Any other field is skipped,
+    /// so newer saves still load here.
+    /// </summary>
+    private static Persistence.PlayerInventoryInfo.RifleInfo Read(Persistence.PlayerInventoryInfo.RifleInfo obj, ProtoReader reader) {
+        int result;
+        while ((result = reader.ReadFieldHeader()) > 0) {
+            if (result != 1) {
+                if (result == 2) {
+                    if (obj == null)
+                        ProtoReader.NoteObject((obj = new Persistence.PlayerInventoryInfo.RifleInfo()), reader);
+                    // A bool is read as a varint, and any nonzero value is taken as true.
+                    bool firstReload = reader.ReadBoolean();
+                    obj.FirstReload = firstReload;
+                }
+                else {
+                    if (obj == null) ProtoReader.NoteObject((obj = new Persistence.PlayerInventoryInfo.RifleInfo()), reader);
+                    reader.SkipField();
+                }
+            }
+            else {
+                if (obj == null)
+                    ProtoReader.NoteObject((obj = new Persistence.PlayerInventoryInfo.RifleInfo()), reader);
+                int ammoLeftInRifle = reader.ReadInt32();
+                obj.AmmoLeftInRifle = ammoLeftInRifle;
+            }
+        }
+        if (obj == null)
+            ProtoReader.NoteObject((obj = new Persistence.PlayerInventoryInfo.RifleInfo()), reader);
+        return obj;
+    }
+    private static void Write(Persistence.PlayerInventoryInfo.FlareGunInfo obj, ProtoWriter writer) {
+        Persistence.PlayerInventoryInfo.FlareGunInfo subject = obj;
+        if (obj.GetType() != typeof(Persistence.PlayerInventoryInfo.FlareGunInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(Persistence.PlayerInventoryInfo.FlareGunInfo), obj.GetType());
+        // As with the rifle, zero ammo is left out of the stream and relies on the type's default
+        // when read back.
+        int ammoLeftInFlareGun = subject.AmmoLeftInFlareGun;
+        if (ammoLeftInFlareGun != 0) {
+            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteInt32(ammoLeftInFlareGun, writer);
+        }
+    }
+    /// <summary>
+    /// Only field 1 is known here. Every other field number is skipped after making sure an
+    /// instance exists.
+    /// </summary>
+    private static Persistence.PlayerInventoryInfo.FlareGunInfo Read(Persistence.PlayerInventoryInfo.FlareGunInfo obj, ProtoReader reader) {
+        int result;
+        while ((result = reader.ReadFieldHeader()) > 0) {
+            if (result != 1) {
+                if (obj == null)
+                    ProtoReader.NoteObject((obj = new Persistence.PlayerInventoryInfo.FlareGunInfo()), reader);
+                reader.SkipField();
+            }
+            else {
+                if (obj == null)
+                    ProtoReader.NoteObject((obj = new Persistence.PlayerInventoryInfo.FlareGunInfo()), reader);
+                int ammoLeftInFlareGun = reader.ReadInt32();
+                obj.AmmoLeftInFlareGun = ammoLeftInFlareGun;
+            }
+        }
+        if (obj == null)
+            ProtoReader.NoteObject((obj = new Persistence.PlayerInventoryInfo.FlareGunInfo()), reader);
+        return obj;
+    }
+    private static void Write(Persistence.PlayerInventoryInfo.PolaroidInfo obj, ProtoWriter writer) {
+        Persistence.PlayerInventoryInfo.PolaroidInfo subject = obj;
+        if (obj.GetType() != typeof(Persistence.PlayerInventoryInfo.PolaroidInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(Persistence.PlayerInventoryInfo.PolaroidInfo), obj.GetType());
+        int ammoLeftInPolaroid = subject.AmmoLeftInPolaroid;
+        if (ammoLeftInPolaroid != 0) {
+            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteInt32(ammoLeftInPolaroid, writer);
+        }
+        // The intro flag is written only when true. A false value is absent from the stream and
+        // reads back as the default of the type.
+        bool introEventPlayed = subject.IntroEventPlayed;
+        if (introEventPlayed) {
+            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteBoolean(introEventPlayed, writer);
+        }
+    }
+    /// <summary>
+    /// Field 1 is the ammo count and field 2 is the intro-played flag, matching the Polaroid writer
+    /// above.
+    /// </summary>
+    private static Persistence.PlayerInventoryInfo.PolaroidInfo Read(Persistence.PlayerInventoryInfo.PolaroidInfo obj, ProtoReader reader) {
+        int result;
+        while ((result = reader.ReadFieldHeader()) > 0) {
+            if (result != 1) {
+                if (result == 2) {
+                    if (obj == null)
+                        ProtoReader.NoteObject((obj = new Persistence.PlayerInventoryInfo.PolaroidInfo()), reader);
+                    bool introEventPlayed = reader.ReadBoolean();
+                    obj.IntroEventPlayed = introEventPlayed;
+                }
+                else {
+                    if (obj == null)
+                        ProtoReader.NoteObject((obj = new Persistence.PlayerInventoryInfo.PolaroidInfo()), reader);
+                    reader.SkipField();
+                }
+            }
+            else {
+                if (obj == null)
+                    ProtoReader.NoteObject((obj = new Persistence.PlayerInventoryInfo.PolaroidInfo()), reader);
+                int ammoLeftInPolaroid = reader.ReadInt32();
+                obj.AmmoLeftInPolaroid = ammoLeftInPolaroid;
+            }
+        }
+        if (obj == null)
+            ProtoReader.NoteObject((obj = new Persistence.PlayerInventoryInfo.PolaroidInfo()), reader);
+        return obj;
+    }
+    private static void Write(Persistence.PlayerInventoryInfo.WorldMapInfo obj, ProtoWriter writer) {
+        Persistence.PlayerInventoryInfo.WorldMapInfo subject = obj;
+        if (obj.GetType() != typeof(Persistence.PlayerInventoryInfo.WorldMapInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(Persistence.PlayerInventoryInfo.WorldMapInfo), obj.GetType());
+        // Only a true flag is stored. A map whose intro has not played produces an empty
+        // sub-message, which Read still turns into an instance.
+        bool introEventPlayed = subject.IntroEventPlayed;
+        if (introEventPlayed) {
+            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteBoolean(introEventPlayed, writer);
+        }
+    }
+    /// <summary>
+    /// An empty sub-message returns a new WorldMapInfo holding its default values.
+    /// </summary>
+    private static Persistence.PlayerInventoryInfo.WorldMapInfo Read(Persistence.PlayerInventoryInfo.WorldMapInfo obj, ProtoReader reader) {
+        int result;
+        while ((result = reader.ReadFieldHeader()) > 0) {
+            if (result != 1) {
+                if (obj == null)
+                    ProtoReader.NoteObject((obj = new Persistence.PlayerInventoryInfo.WorldMapInfo()), reader);
+                reader.SkipField();
+            }
+            else {
+                if (obj == null)
+                    ProtoReader.NoteObject((obj = new Persistence.PlayerInventoryInfo.WorldMapInfo()), reader);
+                bool introEventPlayed = reader.ReadBoolean();
+                obj.IntroEventPlayed = introEventPlayed;
+            }
+        }
+        if (obj == null)
+            ProtoReader.NoteObject((obj = new Persistence.PlayerInventoryInfo.WorldMapInfo()), reader);
+        return obj;
+    }
+    private static void Write(Persistence.PlayerInventoryInfo.JournalInfo obj, ProtoWriter writer) {
+        Persistence.PlayerInventoryInfo.JournalInfo subject = obj;
+        if (obj.GetType() != typeof(Persistence.PlayerInventoryInfo.JournalInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(Persistence.PlayerInventoryInfo.JournalInfo), obj.GetType());
+        // The journal intro flag uses the same true-only encoding as the world map, under field 1.
+        bool introEventPlayed = subject.IntroEventPlayed;
+        if (introEventPlayed) {
+            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteBoolean(introEventPlayed, writer);
+        }
+    }
+}
