@@ -39,7 +39,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
                     int current2 = enumerator2.Current;
                     // The discovery order is written unpacked, one varint header per index. Order
                     // matters because list position is the discovery sequence.
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(current2, writer);
                 }
             }
@@ -67,7 +67,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
             try {
                 while (enumerator4.MoveNext()) {
                     int current4 = enumerator4.Current;
-                    ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(current4, writer);
                 }
             }
@@ -95,7 +95,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
             try {
                 while (enumerator6.MoveNext()) {
                     int current6 = enumerator6.Current;
-                    ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(current6, writer);
                 }
             }
@@ -123,7 +123,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
             try {
                 while (enumerator8.MoveNext()) {
                     int current8 = enumerator8.Current;
-                    ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(current8, writer);
                 }
             }
@@ -237,7 +237,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
                                     // stops at that boundary, so trailing fields of the outer
                                     // message are not eaten.
                                     SubItemToken token2 = ProtoReader.StartSubItem(reader);
-                                    while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                                    while (ProtoReader.HasSubValue(WireType.Variant, reader))
                                         list7.Add(reader.ReadInt32());
                                     ProtoReader.EndSubItem(token2, reader);
                                 }
@@ -273,7 +273,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
                                 }
                                 else {
                                     SubItemToken token4 = ProtoReader.StartSubItem(reader);
-                                    while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                                    while (ProtoReader.HasSubValue(WireType.Variant, reader))
                                         list12.Add(reader.ReadInt32());
                                     ProtoReader.EndSubItem(token4, reader);
                                 }
@@ -356,7 +356,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
                             }
                             else {
                                 SubItemToken token7 = ProtoReader.StartSubItem(reader);
-                                while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                                while (ProtoReader.HasSubValue(WireType.Variant, reader))
                                     list20.Add(reader.ReadInt32());
                                 ProtoReader.EndSubItem(token7, reader);
                             }
@@ -394,7 +394,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
                     }
                     else {
                         SubItemToken token9 = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             list25.Add(reader.ReadInt32());
                         ProtoReader.EndSubItem(token9, reader);
                     }
@@ -433,13 +433,13 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
         // into that default.
         int ammoLeftInRifle = subject.AmmoLeftInRifle;
         if (ammoLeftInRifle != 0) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(ammoLeftInRifle, writer);
         }
         // FirstReload is written unconditionally, including when it is false. So field 2 is always
         // present, and a saved false overrides any constructor default on load.
         bool firstReload = subject.FirstReload;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(firstReload, writer);
     }
     /// <summary>
@@ -480,7 +480,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
         // when read back.
         int ammoLeftInFlareGun = subject.AmmoLeftInFlareGun;
         if (ammoLeftInFlareGun != 0) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(ammoLeftInFlareGun, writer);
         }
     }
@@ -512,14 +512,14 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
         if (obj.GetType() != typeof(Persistence.PlayerInventoryInfo.PolaroidInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(Persistence.PlayerInventoryInfo.PolaroidInfo), obj.GetType());
         int ammoLeftInPolaroid = subject.AmmoLeftInPolaroid;
         if (ammoLeftInPolaroid != 0) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(ammoLeftInPolaroid, writer);
         }
         // The intro flag is written only when true. A false value is absent from the stream and
         // reads back as the default of the type.
         bool introEventPlayed = subject.IntroEventPlayed;
         if (introEventPlayed) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(introEventPlayed, writer);
         }
     }
@@ -561,7 +561,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
         // sub-message, which Read still turns into an instance.
         bool introEventPlayed = subject.IntroEventPlayed;
         if (introEventPlayed) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(introEventPlayed, writer);
         }
     }
@@ -593,7 +593,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
         // The journal intro flag uses the same true-only encoding as the world map, under field 1.
         bool introEventPlayed = subject.IntroEventPlayed;
         if (introEventPlayed) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(introEventPlayed, writer);
         }
     }

@@ -146,7 +146,7 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
             if(lst!=null){
                 // Integers are written unpacked, one header per value.
                 foreach(global::System.Int32 tmp in lst) {
-                    ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(tmp, dest);
                 }
             }
@@ -192,7 +192,7 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
             // False is the default and is not written; on load a missing field 14 leaves the
             // property unchanged, so a false value and an absent field look the same.
             if (tmp) {
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(tmp, dest);
             }
         }
@@ -200,14 +200,14 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
             global::System.Int32 tmp = value.FixVersion;
             // Zero is omitted the same way; a save with FixVersion 0 contains no field 15.
             if (tmp!=((global::System.Int32)0)) {
-                ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp, dest);
             }
         }
         { // .HasKickstarterPaintjob/ProtoMember=16;
             global::System.Boolean tmp = value.HasKickstarterPaintjob;
             if (tmp) {
-                ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(tmp, dest);
             }
         }
@@ -321,7 +321,7 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     // Inside a packed block, values are read until the block's length is used up;
                     // an empty block adds nothing but still leaves a non-null list on the object.
-                    while(ProtoReader.HasSubValue(WireType.Varint, source)){
+                    while(ProtoReader.HasSubValue(WireType.Variant, source)){
                         lst.Add(source.ReadInt32());
                     }
                     ProtoReader.EndSubItem(token, source);

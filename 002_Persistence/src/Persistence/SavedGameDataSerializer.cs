@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace Persistence
-{
 
     public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.TypeModel
     {
@@ -641,6 +639,5 @@ namespace Persistence
         }
     }
 
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -52,6 +52,16 @@ namespace Dalvinex
 	        if (!condition)
 	            throw new Exception(message);
 	    }	
+
+		/// <summary>
+		/// Makes newParent the parent and puts the transform at its centre, with no local rotation.
+		/// </summary>
+		public static void CenterInNewParent (this Transform transform, Transform newParent)
+		{
+			transform.parent = newParent;
+			transform.localPosition = Vector3.zero;
+			transform.localRotation = Quaternion.identity;
+		}
 	}
 
 	/// <summary>
