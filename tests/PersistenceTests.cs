@@ -130,7 +130,7 @@ namespace Tests
             data.UnlockedTypes = new List<int> { 3, 8, 0 };
             data.PlayedOnceVoiceOvers = new List<string> { "vo_intro", "vo_lake" };
             data.ButtonPromptsData.allPrompts = data.ButtonPromptsData.riflePrompts = data.ButtonPromptsData.revolverPrompts = false;
-            data.AchievementData.UsedVehicle = data.AchievementData.UsedGun = true;
+            data.AchievementData.UsedVehicle = data.AchievementData.UsedBeer = data.AchievementData.UsedSmoke = data.AchievementData.UsedGun = true;
             data.SeenRegion.AddRange(new[] { "north", "lake" });
             data.HasKickstarterPaintjob = true;
             return data;
