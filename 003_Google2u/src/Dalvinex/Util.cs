@@ -19,8 +19,8 @@ namespace Dalvinex
 		}
 
 		/// <summary>
-		/// Only exact defined names or numeric strings pass; matching is case-sensitive. On failure
-		/// the out value is default(T).
+		/// Only exact defined names pass, not numeric strings; matching is case-sensitive. On
+		/// failure the out value is default(T).
 		/// </summary>
 		public static bool TryParse<T> (string valueToParse, out T returnValue)
 		{
