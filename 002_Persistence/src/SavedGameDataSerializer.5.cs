@@ -560,141 +560,35 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 	/// </summary>
 	private static void Write(KeyValuePair<string, SerializableBool[]> value, ProtoWriter dest)
 	{
-		string key = value.Key;
-		if (key != null)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-			ProtoWriter.WriteString(key, dest);
-		}
-		SerializableBool[] array = value.Value;
-		if (array == null)
-		{
-			return;
-		}
-		for (int i = 0; i < array.Length; i++)
-		{
-			SerializableBool item = array[i];
-			if (item is null)
-			{
-				continue;
-			}
-			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-			SubItemToken token = ProtoWriter.StartSubItem(item, dest);
-			Write(item, dest);
-			ProtoWriter.EndSubItem(token, dest);
-		}
+		WriteArrayPair(value, dest, Write);
 	}
 
 	private static KeyValuePair<string, SerializableBool[]> Read(KeyValuePair<string, SerializableBool[]> value, ProtoReader source)
 	{
-		string key = value.Key;
-		SerializableBool[] array = value.Value;
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
-		{
-			switch (num)
-			{
-			case 1:
-				key = source.ReadString();
-				break;
-			case 2:
-			{
-				List<SerializableBool> items = new List<SerializableBool>();
-				int fieldNumber = source.FieldNumber;
-				do
-				{
-					SubItemToken token = ProtoReader.StartSubItem(source);
-					items.Add(Read((SerializableBool)null, source));
-					ProtoReader.EndSubItem(token, source);
-				}
-				while (source.TryReadFieldHeader(fieldNumber));
-				int oldLength = array == null ? 0 : array.Length;
-				SerializableBool[] grown = new SerializableBool[oldLength + items.Count];
-				if (oldLength != 0)
-				{
-					array.CopyTo(grown, 0);
-				}
-				items.CopyTo(grown, oldLength);
-				array = grown;
-				break;
-			}
-			default:
-				source.SkipField();
-				break;
-			}
-		}
-		return new KeyValuePair<string, SerializableBool[]>(key, array);
+		return ReadArrayPair(value, source, Read);
 	}
 
 	private static void Write(KeyValuePair<string, SerializableInt[]> value, ProtoWriter dest)
 	{
-		string key = value.Key;
-		if (key != null)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-			ProtoWriter.WriteString(key, dest);
-		}
-		SerializableInt[] array = value.Value;
-		if (array == null)
-		{
-			return;
-		}
-		for (int i = 0; i < array.Length; i++)
-		{
-			SerializableInt item = array[i];
-			if (item is null)
-			{
-				continue;
-			}
-			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-			SubItemToken token = ProtoWriter.StartSubItem(item, dest);
-			Write(item, dest);
-			ProtoWriter.EndSubItem(token, dest);
-		}
+		WriteArrayPair(value, dest, Write);
 	}
 
 	private static KeyValuePair<string, SerializableInt[]> Read(KeyValuePair<string, SerializableInt[]> value, ProtoReader source)
 	{
-		string key = value.Key;
-		SerializableInt[] array = value.Value;
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
-		{
-			switch (num)
-			{
-			case 1:
-				key = source.ReadString();
-				break;
-			case 2:
-			{
-				List<SerializableInt> items = new List<SerializableInt>();
-				int fieldNumber = source.FieldNumber;
-				do
-				{
-					SubItemToken token = ProtoReader.StartSubItem(source);
-					items.Add(Read((SerializableInt)null, source));
-					ProtoReader.EndSubItem(token, source);
-				}
-				while (source.TryReadFieldHeader(fieldNumber));
-				int oldLength = array == null ? 0 : array.Length;
-				SerializableInt[] grown = new SerializableInt[oldLength + items.Count];
-				if (oldLength != 0)
-				{
-					array.CopyTo(grown, 0);
-				}
-				items.CopyTo(grown, oldLength);
-				array = grown;
-				break;
-			}
-			default:
-				source.SkipField();
-				break;
-			}
-		}
-		return new KeyValuePair<string, SerializableInt[]>(key, array);
+		return ReadArrayPair(value, source, Read);
 	}
 
 	private static void Write(KeyValuePair<string, SerializableLocation[]> value, ProtoWriter dest)
+	{
+		WriteArrayPair(value, dest, Write);
+	}
+
+	private static KeyValuePair<string, SerializableLocation[]> Read(KeyValuePair<string, SerializableLocation[]> value, ProtoReader source)
+	{
+		return ReadArrayPair(value, source, Read);
+	}
+
+	private static void WriteArrayPair<T>(KeyValuePair<string, T[]> value, ProtoWriter dest, Action<T, ProtoWriter> write) where T : class
 	{
 		string key = value.Key;
 		if (key != null)
@@ -702,29 +596,32 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 			ProtoWriter.WriteString(key, dest);
 		}
-		SerializableLocation[] array = value.Value;
+		T[] array = value.Value;
 		if (array == null)
 		{
 			return;
 		}
 		for (int i = 0; i < array.Length; i++)
 		{
-			SerializableLocation item = array[i];
+			T item = array[i];
 			if (item is null)
 			{
 				continue;
 			}
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 			SubItemToken token = ProtoWriter.StartSubItem(item, dest);
-			Write(item, dest);
+			write(item, dest);
 			ProtoWriter.EndSubItem(token, dest);
 		}
 	}
 
-	private static KeyValuePair<string, SerializableLocation[]> Read(KeyValuePair<string, SerializableLocation[]> value, ProtoReader source)
+	/// <summary>
+	/// Items read are appended to any array the pair already holds.
+	/// </summary>
+	private static KeyValuePair<string, T[]> ReadArrayPair<T>(KeyValuePair<string, T[]> value, ProtoReader source, Func<T, ProtoReader, T> read) where T : class
 	{
 		string key = value.Key;
-		SerializableLocation[] array = value.Value;
+		T[] array = value.Value;
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
@@ -735,17 +632,17 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 				break;
 			case 2:
 			{
-				List<SerializableLocation> items = new List<SerializableLocation>();
+				List<T> items = new List<T>();
 				int fieldNumber = source.FieldNumber;
 				do
 				{
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					items.Add(Read((SerializableLocation)null, source));
+					items.Add(read(null, source));
 					ProtoReader.EndSubItem(token, source);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 				int oldLength = array == null ? 0 : array.Length;
-				SerializableLocation[] grown = new SerializableLocation[oldLength + items.Count];
+				T[] grown = new T[oldLength + items.Count];
 				if (oldLength != 0)
 				{
 					array.CopyTo(grown, 0);
@@ -759,7 +656,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 				break;
 			}
 		}
-		return new KeyValuePair<string, SerializableLocation[]>(key, array);
+		return new KeyValuePair<string, T[]>(key, array);
 	}
 
 	private static void Write(GameProgressionData.AmbianceTimeLineInfo value, ProtoWriter dest)
