@@ -71,17 +71,10 @@ namespace UnityEngine
     /// <summary>The window the cameras draw into; its pixels are Screen.pixels, bottom row first.</summary>
     public static class Screen
     {
-        public static int width { get; private set; } = 1024;
-        public static int height { get; private set; } = 768;
+        public static int width { get { return 1024; } }
+        public static int height { get { return 768; } }
 
-        internal static Color[] pixels = new Color[width * height];
-
-        public static void SetResolution(int width, int height, bool fullscreen)
-        {
-            Screen.width = width;
-            Screen.height = height;
-            pixels = new Color[width * height];
-        }
+        internal static readonly Color[] pixels = new Color[1024 * 768];
     }
 
     public static class Random

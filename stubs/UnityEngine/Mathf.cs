@@ -10,7 +10,6 @@ namespace UnityEngine
         public const float Rad2Deg = (float)(180.0 / Math.PI);
 
         public static float Max(float a, float b) { return a > b ? a : b; }
-        public static float Min(float a, float b) { return a < b ? a : b; }
         public static float Clamp(float value, float min, float max) { return value < min ? min : value > max ? max : value; }
         public static float Floor(float f) { return (float)Math.Floor(f); }
         public static int FloorToInt(float f) { return (int)Math.Floor(f); }

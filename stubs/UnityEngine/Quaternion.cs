@@ -34,13 +34,6 @@ namespace UnityEngine
 
         public static float Dot(Quaternion a, Quaternion b) { return a.x * b.x + a.y * b.y + a.z * b.z + a.w * b.w; }
 
-        /// <summary>The angle in degrees between two rotations.</summary>
-        public static float Angle(Quaternion a, Quaternion b)
-        {
-            float dot = Math.Min(Math.Abs(Dot(a, b)), 1f);
-            return (float)(2.0 * Math.Acos(dot) * 180.0 / Math.PI);
-        }
-
         public static Quaternion operator *(Quaternion a, Quaternion b)
         {
             return new Quaternion(
