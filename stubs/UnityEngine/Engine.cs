@@ -56,14 +56,18 @@ namespace UnityEngine
             return path;
         }
 
-        /// <summary>Writes what is on the screen to a PNG file, each side multiplied by superSize.</summary>
+        /// <summary>Writes what is on the screen, opaque, to a PNG file, each side multiplied by superSize.</summary>
         public static void CaptureScreenshot(string filename, int superSize)
         {
             int factor = Math.Max(1, superSize);
             var shot = new Texture2D(Screen.width * factor, Screen.height * factor);
             for (int y = 0; y < shot.height; y++)
                 for (int x = 0; x < shot.width; x++)
-                    shot.SetPixel(x, y, Screen.pixels[(y / factor) * Screen.width + x / factor]);
+                {
+                    var pixel = Screen.pixels[(y / factor) * Screen.width + x / factor];
+                    pixel.a = 1f;
+                    shot.SetPixel(x, y, pixel);
+                }
             File.WriteAllBytes(filename, shot.EncodeToPNG());
         }
     }
