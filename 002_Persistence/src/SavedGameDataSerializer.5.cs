@@ -247,173 +247,88 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 	/// </summary>
 	private static void Write(KeyValuePair<string, byte[]> value, ProtoWriter dest)
 	{
-		string key = value.Key;
-		if (key != null)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-			ProtoWriter.WriteString(key, dest);
-		}
-		byte[] value2 = value.Value;
-		if (value2 == null)
+		WritePairKey(value.Key, dest);
+		if (value.Value == null)
 		{
 			return;
 		}
 		ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-		ProtoWriter.WriteBytes(value2, dest);
+		ProtoWriter.WriteBytes(value.Value, dest);
 	}
 
 	private static KeyValuePair<string, byte[]> Read(KeyValuePair<string, byte[]> value, ProtoReader source)
 	{
-		string key = value.Key ?? "";
-		byte[] value2 = value.Value;
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
-		{
-			switch (num)
-			{
-			case 1:
-				key = source.ReadString();
-				break;
-			case 2:
-				value2 = ProtoReader.AppendBytes(value2, source);
-				break;
-			default:
-				source.SkipField();
-				break;
-			}
-		}
-		return new KeyValuePair<string, byte[]>(key, value2);
+		return ReadPair(value, source, ProtoReader.AppendBytes);
 	}
 
 	private static void Write(KeyValuePair<string, bool> value, ProtoWriter dest)
 	{
-		string key = value.Key;
-		if (key != null)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-			ProtoWriter.WriteString(key, dest);
-		}
-		bool value2 = value.Value;
+		WritePairKey(value.Key, dest);
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteBoolean(value2, dest);
+		ProtoWriter.WriteBoolean(value.Value, dest);
 	}
 
 	private static KeyValuePair<string, bool> Read(KeyValuePair<string, bool> value, ProtoReader source)
 	{
-		string key = value.Key ?? "";
-		bool value2 = value.Value;
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
-		{
-			switch (num)
-			{
-			case 1:
-				key = source.ReadString();
-				break;
-			case 2:
-				value2 = source.ReadBoolean();
-				break;
-			default:
-				source.SkipField();
-				break;
-			}
-		}
-		return new KeyValuePair<string, bool>(key, value2);
+		return ReadPair(value, source, (old, reader) => reader.ReadBoolean());
 	}
 
 	private static void Write(KeyValuePair<string, int> value, ProtoWriter dest)
 	{
-		string key = value.Key;
-		if (key != null)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-			ProtoWriter.WriteString(key, dest);
-		}
-		int value2 = value.Value;
+		WritePairKey(value.Key, dest);
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(value2, dest);
+		ProtoWriter.WriteInt32(value.Value, dest);
 	}
 
 	private static KeyValuePair<string, int> Read(KeyValuePair<string, int> value, ProtoReader source)
 	{
-		string key = value.Key ?? "";
-		int value2 = value.Value;
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
-		{
-			switch (num)
-			{
-			case 1:
-				key = source.ReadString();
-				break;
-			case 2:
-				value2 = source.ReadInt32();
-				break;
-			default:
-				source.SkipField();
-				break;
-			}
-		}
-		return new KeyValuePair<string, int>(key, value2);
+		return ReadPair(value, source, (old, reader) => reader.ReadInt32());
 	}
 
 	private static void Write(KeyValuePair<string, float> value, ProtoWriter dest)
 	{
-		string key = value.Key;
-		if (key != null)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-			ProtoWriter.WriteString(key, dest);
-		}
-		float value2 = value.Value;
+		WritePairKey(value.Key, dest);
 		ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, dest);
-		ProtoWriter.WriteSingle(value2, dest);
+		ProtoWriter.WriteSingle(value.Value, dest);
 	}
 
 	private static KeyValuePair<string, float> Read(KeyValuePair<string, float> value, ProtoReader source)
 	{
-		string key = value.Key ?? "";
-		float value2 = value.Value;
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
-		{
-			switch (num)
-			{
-			case 1:
-				key = source.ReadString();
-				break;
-			case 2:
-				value2 = source.ReadSingle();
-				break;
-			default:
-				source.SkipField();
-				break;
-			}
-		}
-		return new KeyValuePair<string, float>(key, value2);
+		return ReadPair(value, source, (old, reader) => reader.ReadSingle());
 	}
 
 	private static void Write(KeyValuePair<string, string> value, ProtoWriter dest)
 	{
-		string key = value.Key;
+		WritePairKey(value.Key, dest);
+		if (value.Value == null)
+		{
+			return;
+		}
+		ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+		ProtoWriter.WriteString(value.Value, dest);
+	}
+
+	private static KeyValuePair<string, string> Read(KeyValuePair<string, string> value, ProtoReader source)
+	{
+		return ReadPair(new KeyValuePair<string, string>(value.Key, value.Value ?? ""), source, (old, reader) => reader.ReadString());
+	}
+
+	private static void WritePairKey(string key, ProtoWriter dest)
+	{
 		if (key != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 			ProtoWriter.WriteString(key, dest);
 		}
-		string value2 = value.Value;
-		if (value2 == null)
-		{
-			return;
-		}
-		ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-		ProtoWriter.WriteString(value2, dest);
 	}
 
-	private static KeyValuePair<string, string> Read(KeyValuePair<string, string> value, ProtoReader source)
+	/// <summary>
+	/// Reads the key, or "" when it is missing, and hands the value read so far to readValue.
+	/// </summary>
+	private static KeyValuePair<string, T> ReadPair<T>(KeyValuePair<string, T> value, ProtoReader source, Func<T, ProtoReader, T> readValue)
 	{
 		string key = value.Key ?? "";
-		string value2 = value.Value ?? "";
+		T value2 = value.Value;
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
@@ -423,14 +338,14 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 				key = source.ReadString();
 				break;
 			case 2:
-				value2 = source.ReadString();
+				value2 = readValue(value2, source);
 				break;
 			default:
 				source.SkipField();
 				break;
 			}
 		}
-		return new KeyValuePair<string, string>(key, value2);
+		return new KeyValuePair<string, T>(key, value2);
 	}
 
 	private static void Write(SerializableVector3 value, ProtoWriter dest)
@@ -590,12 +505,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 
 	private static void WriteArrayPair<T>(KeyValuePair<string, T[]> value, ProtoWriter dest, Action<T, ProtoWriter> write) where T : class
 	{
-		string key = value.Key;
-		if (key != null)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-			ProtoWriter.WriteString(key, dest);
-		}
+		WritePairKey(value.Key, dest);
 		T[] array = value.Value;
 		if (array == null)
 		{
