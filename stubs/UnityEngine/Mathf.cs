@@ -28,35 +28,13 @@ namespace UnityEngine
             return delta > 180f ? delta - 360f : delta;
         }
 
-        /// <summary>
-        /// A critically damped spring toward target that settles in about smoothTime, moves no
-        /// faster than maxSpeed, never passes the target, and writes back its velocity.
-        /// </summary>
+        /// <summary>Vector3.SmoothDamp along one axis.</summary>
         public static float SmoothDamp(float current, float target, ref float currentVelocity, float smoothTime, float maxSpeed, float deltaTime)
         {
-            smoothTime = Max(0.0001f, smoothTime);
-            float omega = 2f / smoothTime;
-            float x = omega * deltaTime;
-            // A Pade-style approximation of exp(-x), accurate for the small steps of a frame.
-            float decay = 1f / (1f + x + 0.48f * x * x + 0.235f * x * x * x);
-            float maxChange = maxSpeed * smoothTime;
-            float change = Clamp(current - target, -maxChange, maxChange);
-            float goal = current - change;
-            float temp = (currentVelocity + omega * change) * deltaTime;
-            currentVelocity = (currentVelocity - omega * temp) * decay;
-            float output = goal + (change + temp) * decay;
-            // Never overshoot: stop on the target when the step would pass it.
-            if ((target - current > 0f) == (output > target))
-            {
-                output = target;
-                currentVelocity = 0f;
-            }
-            return output;
-        }
-
-        public static float SmoothDamp(float current, float target, ref float currentVelocity, float smoothTime)
-        {
-            return SmoothDamp(current, target, ref currentVelocity, smoothTime, Infinity, Time.deltaTime);
+            var velocity = new Vector3(currentVelocity, 0f, 0f);
+            float result = Vector3.SmoothDamp(new Vector3(current, 0f, 0f), new Vector3(target, 0f, 0f), ref velocity, smoothTime, maxSpeed, deltaTime).x;
+            currentVelocity = velocity.x;
+            return result;
         }
 
         /// <summary>SmoothDamp in degrees, taking the short way round.</summary>

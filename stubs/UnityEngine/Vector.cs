@@ -71,11 +71,16 @@ namespace UnityEngine
             return SmoothDamp(current, target, ref currentVelocity, smoothTime, Mathf.Infinity, Time.deltaTime);
         }
 
+        /// <summary>
+        /// A critically damped spring toward target that settles in about smoothTime, moves no
+        /// faster than maxSpeed, never passes the target, and writes back its velocity.
+        /// </summary>
         public static Vector3 SmoothDamp(Vector3 current, Vector3 target, ref Vector3 currentVelocity, float smoothTime, float maxSpeed, float deltaTime)
         {
             smoothTime = Mathf.Max(0.0001f, smoothTime);
             float omega = 2f / smoothTime;
             float x = omega * deltaTime;
+            // A Pade-style approximation of exp(-x), accurate for the small steps of a frame.
             float decay = 1f / (1f + x + 0.48f * x * x + 0.235f * x * x * x);
             Vector3 change = current - target;
             float maxChange = maxSpeed * smoothTime;
