@@ -65,6 +65,7 @@ namespace Tests
             data.PlayerLocation = Location(1.5f, 90f);
             data.PlayerSurvivalStateInfo.Health = 42.5f;
             data.PlayerSurvivalStateInfo.Mood = 0.25f;
+            data.PlayerSurvivalStateInfo.Heat = 0f;
             data.PrepareForSave();
             data.ItemData.Add(new ItemData("gun", 2, true, new Vector3(1f, 2f, 3f), Quaternion.identity) { isNewInInventory = true });
             data.ItemData.Add(new ItemData("beer", 6) { InventoryId = 12 });
@@ -92,7 +93,7 @@ namespace Tests
 
             var progression = data.GameProgressionData;
             progression.AmbianceTimeLine.CurrentStep = 4;
-            progression.AmbianceTimeLine.CurrentSunStep = 2;
+            progression.AmbianceTimeLine.CurrentSunStep = 0;
             progression.MusicManagerCurrentTracks.AddRange(new[] { "wind", "night" });
             progression.CurrentStageIndex = 3;
             var info = progression.progressionInfo;
@@ -173,6 +174,8 @@ namespace Tests
             Assert.False(back.InventoryInfo.Rifle.FirstReload);
             Assert.False(back.InventoryInfo.Revolver.FirstReload);
             Assert.Equal(0f, back.VehicleData.PickupGas);
+            Assert.Equal(0f, back.PlayerSurvivalStateInfo.Heat);
+            Assert.Equal(0, back.GameProgressionData.AmbianceTimeLine.CurrentSunStep);
             Assert.Equal(0, back.ItemData[0].InventoryId);
         }
 

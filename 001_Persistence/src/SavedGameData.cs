@@ -69,13 +69,13 @@ namespace Persistence
         [ProtoContract]
         public class AmbianceTimeLineInfo
         {
-            [ProtoMember(1)] public int CurrentStep { get; set; }
+            [ProtoMember(1, IsRequired = true)] public int CurrentStep { get; set; }
 
-            [ProtoMember(2)] public int CurrentSunStep { get; set; }
+            [ProtoMember(2, IsRequired = true)] public int CurrentSunStep { get; set; }
 
             /// <summary>
             /// protobuf-net calls this before reading, so the -1 defaults apply to any step missing
-            /// from the data.
+            /// from the data. Both steps are always written, so a step of 0 is not read back as -1.
             /// </summary>
             public AmbianceTimeLineInfo()
             {
@@ -397,7 +397,8 @@ namespace Persistence
     public class PlayerSurvivalStateInfo
     {
         /// <summary>
-        /// A fresh state starts with each value at 100.
+        /// A fresh state starts with each value at 100. Each value is always written, so a 0 is
+        /// not read back as 100.
         /// </summary>
         public PlayerSurvivalStateInfo()
         {
@@ -406,11 +407,11 @@ namespace Persistence
             Mood = 100;
         }
 
-        [ProtoMember(1)] public float Health { get; set; }
+        [ProtoMember(1, IsRequired = true)] public float Health { get; set; }
 
-        [ProtoMember(2)] public float Heat { get; set; }
+        [ProtoMember(2, IsRequired = true)] public float Heat { get; set; }
 
-        [ProtoMember(3)] public float Mood { get; set; }
+        [ProtoMember(3, IsRequired = true)] public float Mood { get; set; }
     }
 
     [ProtoContract]

@@ -454,9 +454,8 @@ public sealed partial class SavedGameDataSerializer : TypeModel
     }
 
     /// <summary>
-    /// Writes the survival stats as 32-bit floats. A stat that is exactly 0 is left out, so a
-    /// reader sees the target's initial value for it. A health of 0 is therefore restored as
-    /// whatever a new PlayerSurvivalStateInfo starts with.
+    /// Writes the survival stats as 32-bit floats. Each stat is written, 0 included, so a health
+    /// of 0 is not restored as whatever a new PlayerSurvivalStateInfo starts with.
     /// </summary>
     private static void Write(global::Persistence.PlayerSurvivalStateInfo instance, ProtoWriter dest)
     {
@@ -465,25 +464,14 @@ public sealed partial class SavedGameDataSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::Persistence.PlayerSurvivalStateInfo), instance.GetType());
         }
         float health = instance.Health;
-        // This test uses exact float comparison. The tiny non-zero value 1e-30f is still written,
-        // and -0f compares equal to 0 and is skipped.
-        if (health != 0f)
-        {
-            ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, dest);
-            ProtoWriter.WriteSingle(health, dest);
-        }
+        ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, dest);
+        ProtoWriter.WriteSingle(health, dest);
         float heat = instance.Heat;
-        if (heat != 0f)
-        {
-            ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, dest);
-            ProtoWriter.WriteSingle(heat, dest);
-        }
+        ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, dest);
+        ProtoWriter.WriteSingle(heat, dest);
         float mood = instance.Mood;
-        if (mood != 0f)
-        {
-            ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, dest);
-            ProtoWriter.WriteSingle(mood, dest);
-        }
+        ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, dest);
+        ProtoWriter.WriteSingle(mood, dest);
     }
 
     /// <summary>

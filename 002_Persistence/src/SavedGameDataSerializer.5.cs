@@ -576,17 +576,11 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GameProgressionData.AmbianceTimeLineInfo), value.GetType());
 		}
 		int currentStep = value.CurrentStep;
-		if (currentStep != 0)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(currentStep, dest);
-		}
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(currentStep, dest);
 		int currentSunStep = value.CurrentSunStep;
-		if (currentSunStep != 0)
-		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(currentSunStep, dest);
-		}
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(currentSunStep, dest);
 	}
 
 	private static GameProgressionData.AmbianceTimeLineInfo Read(GameProgressionData.AmbianceTimeLineInfo value, ProtoReader source)
