@@ -165,7 +165,9 @@ public class SceneTests : IDisposable
     public void BillboardCreator_WritesPngWithBackgroundTransparent()
     {
         var model = Make("scenetest_billboard", typeof(Renderer));
-        model.GetComponent<Renderer>().bounds = new Bounds(new Vector3(1, 2, 0), new Vector3(2, 4, 2));
+        // Placed away from the origin: the bounds framed are the clone's, made at the origin.
+        model.transform.position = new Vector3(10, 0, 0);
+        model.GetComponent<Renderer>().bounds = new Bounds(new Vector3(11, 2, 0), new Vector3(2, 4, 2));
         var file = Path.Combine("Assets", "scenetest_billboard.png");
         File.Delete(file);
         var shooter = Make("billboard camera", typeof(Camera));

@@ -9,14 +9,15 @@ public class BillboardCreator : MonoBehaviour
     public int imageHeight = 512;
     public Color cameraBackground = Color.black;
     public Color ambientLight = Color.gray;
+    private GameObject clone;
 
     void Start()
     {
         if (!objectToRender)
             return;
 
-        // Bounds below are read from objectToRender itself, not from this clone.
-        Instantiate(objectToRender, Vector3.zero, Quaternion.Euler(0, 0, 0));
+        // Bounds below are read from this clone, placed at the origin.
+        clone = Instantiate(objectToRender, Vector3.zero, Quaternion.Euler(0, 0, 0));
         StartCoroutine("ConvertToImage");
     }
 
@@ -32,7 +33,7 @@ public class BillboardCreator : MonoBehaviour
         GetComponent<Camera>().rect = new Rect(0, 0, rw, rh);
 
         //Camera distance
-        Bounds bb = objectToRender.GetComponent<Renderer>().bounds;
+        Bounds bb = clone.GetComponent<Renderer>().bounds;
         // Places the camera in front on -z; with bb.min.z = 0 it sits at z = -1.
         GetComponent<Camera>().transform.position = new Vector3(bb.center.x, bb.center.y, -1 + bb.min.z * 2);
         GetComponent<Camera>().nearClipPlane = 0.5f;

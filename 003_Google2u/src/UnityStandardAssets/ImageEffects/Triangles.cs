@@ -59,6 +59,8 @@ namespace UnityStandardAssets.ImageEffects
                 return meshes;
             }
 
+            Cleanup();
+
             // 21666 * 3 = 64998 vertices per mesh, under the 65535 limit of 16-bit indices.
             int maxTrisPerDraw = 21666;
             int triCount = totalWidth * totalHeight;
