@@ -108,7 +108,7 @@ namespace Google2u {
     }
   } /*UiRow*/
 
-  ///<summary>DB Wrapper; its rowIds enum is in Ui.iso.cs.</summary>
+  ///<summary>DB Wrapper; its rowIds enum is in Ui.RowIds.cs.</summary>
   public sealed partial class Ui : IGoogle2uDB {
     /// <summary>
     /// Position in the list equals the value of the matching rowIds member, because every lookup
