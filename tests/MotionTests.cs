@@ -1,4 +1,4 @@
-// Motion and helper classes (M1 to M3) stepped frame by frame on the engine stand-in, as the game runs them.
+// Motion and helper classes stepped frame by frame on the engine stand-in, as the game runs them.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-// S1 to S7: the scene components as the engine stand-in's frame loop runs them.
+// The scene components as the engine stand-in's frame loop runs them.
 using System;
 using System.Collections.Generic;
 using System.IO;
