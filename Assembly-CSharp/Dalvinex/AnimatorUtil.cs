@@ -12,8 +12,8 @@ namespace Dalvinex
 		{
 			if (animator.IsInTransition(layerIndex))
 			{
-				var nextAnimatorStateInfo = animator.GetAnimatorTransitionInfo (layerIndex);
-				var statePercentInTransition = nextAnimatorStateInfo.normalizedTime;
+				var transitionInfo = animator.GetAnimatorTransitionInfo (layerIndex);
+				var statePercentInTransition = transitionInfo.normalizedTime;
 				var nextStateInfo = animator.GetNextAnimatorStateInfo (layerIndex);
 				if (nextStateInfo.fullPathHash == stateInfo.fullPathHash)
 				{

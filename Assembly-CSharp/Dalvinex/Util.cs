@@ -28,8 +28,8 @@ namespace Dalvinex
 
 			// Enum.IsDefined throws when T is not an enum type or valueToParse is null.
 			if (Enum.IsDefined (typeof(T), valueToParse)) {
-				System.ComponentModel.TypeConverter c = System.ComponentModel.TypeDescriptor.GetConverter (typeof(T));
-				returnValue = (T)c.ConvertFromString (valueToParse);
+				System.ComponentModel.TypeConverter converter = System.ComponentModel.TypeDescriptor.GetConverter (typeof(T));
+				returnValue = (T)converter.ConvertFromString (valueToParse);
 				return true;
 			} else
 				return false;
