@@ -100,17 +100,17 @@ namespace UnityStandardAssets.ImageEffects
             for (int i = 0; i < triCount; i++)
             {
                 int i3 = i * 3;
-                var meshIdx = triOffset + i;
-                // For example, meshIdx 205 with width 100 gives x = 0.05 and row 2, so y = 2 /
+                var cellIndex = triOffset + i;
+                // For example, cellIndex 205 with width 100 gives x = 0.05 and row 2, so y = 2 /
                 // totalHeight.
-                float x = Mathf.Floor((float) (meshIdx % totalWidth)) / totalWidth;
-                float y = Mathf.Floor((float) (meshIdx / totalWidth)) / totalHeight;
+                float x = Mathf.Floor(cellIndex % totalWidth) / totalWidth;
+                float y = Mathf.Floor(cellIndex / totalWidth) / totalHeight;
                 // Maps the 0..1 grid position into -1..1, with z fixed at 1.
-                var dim = new Vector3(x * 2.0f - 1.0f, y * 2.0f - 1.0f, 1.0f);
+                var position = new Vector3(x * 2.0f - 1.0f, y * 2.0f - 1.0f, 1.0f);
 
-                vertices[i3] = dim;
-                vertices[i3 + 1] = dim;
-                vertices[i3 + 2] = dim;
+                vertices[i3] = position;
+                vertices[i3 + 1] = position;
+                vertices[i3 + 2] = position;
 
                 uvs[i3] = new Vector2(0.0f, 0.0f);
                 uvs[i3 + 1] = new Vector2(1.0f, 0.0f);
