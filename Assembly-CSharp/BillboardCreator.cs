@@ -67,8 +67,8 @@ public class BillboardCreator : MonoBehaviour
         tex.Apply();
 
         Color bCol = GetComponent<Camera>().backgroundColor;
-        Color alpha = bCol;
-        alpha.a = 0;
+        Color transparentBackground = bCol;
+        transparentBackground.a = 0;
 
         // Pixels whose RGB exactly equals the background become transparent, including any object
         // pixels of that colour.
@@ -78,7 +78,7 @@ public class BillboardCreator : MonoBehaviour
             {
                 Color curColor = tex.GetPixel(x, y);
                 if (curColor.r == bCol.r && curColor.g == bCol.g && curColor.b == bCol.b)
-                    tex.SetPixel(x, y, alpha);
+                    tex.SetPixel(x, y, transparentBackground);
             }
         }
 
