@@ -10,10 +10,10 @@ public class BuiltinFollow3
     float responseTime = 0.1f;
 
     [SerializeField]
-    Vector3 _current = Vector2.zero;
+    Vector3 _current = Vector3.zero;
 
     [SerializeField]
-    Vector3 _velocity = Vector2.zero;
+    Vector3 _velocity = Vector3.zero;
 
     public BuiltinFollow3()
     {
