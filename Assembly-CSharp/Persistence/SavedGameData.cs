@@ -614,15 +614,15 @@ namespace Persistence
                     }
                     return array;
                 }
-                var t = new T[length];
+                var grown = new T[length];
                 if (array != null)
                 {
-                    array.CopyTo(t, 0);
+                    array.CopyTo(grown, 0);
                 }
                 // The grown array must replace the old one, or later writes would not reach the
                 // saved dictionary.
-                dictionary[sceneName] = t;
-                return t;
+                dictionary[sceneName] = grown;
+                return grown;
             }
             array = new T[length];
             dictionary.Add(sceneName, array);
