@@ -131,7 +131,7 @@ namespace Google2u {
         {
             IGoogle2uRow search = null;
             try
-            { search = this.Rows[(int)(Codex.rowIds)Enum.Parse(typeof(Codex.rowIds), in_RowString)]; }
+            { search = this.Rows[(int)Enum.Parse(typeof(Codex.rowIds), in_RowString)]; }
             catch (ArgumentException)
             { Debug.LogError(in_RowString + " is not a member of the rowIds enumeration."); }
             // Null means the lookup failed and the error has already been logged.
@@ -172,7 +172,7 @@ namespace Google2u {
         {
             CodexRow search = null;
             try
-            { search = this.Rows[(int)(Codex.rowIds)Enum.Parse(typeof(Codex.rowIds), in_RowString)]; }
+            { search = this.Rows[(int)Enum.Parse(typeof(Codex.rowIds), in_RowString)]; }
             catch (ArgumentException)
             { Debug.LogError(in_RowString + " is not a member of the rowIds enumeration."); }
             return search;

@@ -35,11 +35,11 @@ namespace Google2u
 			// empty.
 			_Section = __Section.Trim();
 			_SubType = __SubType.Trim();
-			int TmpVal_0;
+			int parsedTYPE;
 			// NumberStyles.Any with the invariant culture accepts surrounding spaces, signs and
 			// thousands separators, so " 1,000 " parses to 1000 regardless of the device locale.
-			if( Int32.TryParse(__TYPE, NumberStyles.Any, CultureInfo.InvariantCulture, out TmpVal_0) == true ) {
-					_TYPE = TmpVal_0;
+			if( Int32.TryParse(__TYPE, NumberStyles.Any, CultureInfo.InvariantCulture, out parsedTYPE) == true ) {
+					_TYPE = parsedTYPE;
 			} else {
 			// On failure _TYPE keeps its default of 0, so a bad cell reads as type 0 rather than
 			// stopping the load.
