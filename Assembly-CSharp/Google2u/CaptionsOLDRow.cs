@@ -25,7 +25,7 @@ namespace Google2u
         public string _DE;
         [SerializeField]
         public string _IT;
-        private static Dictionary<string, int> hd = null;
+        private static Dictionary<string, int> headingColumnMap = null;
         public CaptionsOLDRow(string __SUB_ID, string __Category, string __Identifier, string __FR, string __EN, string __ES, string __DE, string __IT)
         {
             _Category = __Category.Trim();

@@ -40,7 +40,7 @@ namespace Google2u
 		public string _ZH;
 
 		
-		private static Dictionary<string, System.Int32> labelToNumberConverter;
+		private static Dictionary<string, System.Int32> headingColumnMap;
 
 		/// <summary>
 		/// __CODEX_ID is accepted but never stored, so it is not one of the 15 columns. Every

@@ -43,7 +43,7 @@ namespace Google2u {
         /// <summary>
         /// Never read or assigned in this file.
         /// </summary>
-        private static Dictionary<string, int> hf;
+        private static Dictionary<string, int> headingColumnMap;
     
         // data
         public string _CATEGORY;

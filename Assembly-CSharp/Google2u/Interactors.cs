@@ -15,7 +15,7 @@ public class JournalRow : IGoogle2uRow {
 	public string _DE;
 	public string _IT;
 	
-	static Dictionary<string,int> hh;
+	static Dictionary<string,int> headingColumnMap;
 	
 	public JournalRow(string __SUB_ID, 
 		string __Section, 

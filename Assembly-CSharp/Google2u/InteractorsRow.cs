@@ -23,7 +23,7 @@ namespace Google2u {
     public string _IT;    //Italian Help
     public string _ZH;    //Chinese Help
 
-    private static Dictionary < string, int > hash;
+    private static Dictionary < string, int > headingColumnMap;
 
     /// <summary>
     /// The ID argument is not stored. All eight strings must be non-null, because Trim is called on

@@ -18,7 +18,7 @@ namespace Google2u {
     public string _DE;
     public string _IT;
 
-    static private Dictionary<string, int> hi = null;
+    static private Dictionary<string, int> headingColumnMap = null;
 
     /// <summary>
     /// __SUB_ID is accepted but never stored. Every other string argument is trimmed and so must

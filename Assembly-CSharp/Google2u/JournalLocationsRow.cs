@@ -17,7 +17,7 @@ namespace Google2u
 		public string _ES;	// ES
 		public string _DE;	// DE
 		public string _IT;	// IT
-		static Dictionary<string, int> hj;
+		static Dictionary<string, int> headingColumnMap;
 		
 /// <summary>
 /// __SUB_ID is accepted but never stored. Every other text argument must be non-null, since Trim is

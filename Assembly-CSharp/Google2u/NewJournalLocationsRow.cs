@@ -84,9 +84,9 @@ namespace Google2u
             return rslt;
         }
         /// <summary>
-        /// hl is never read or assigned in this class.
+        /// headingColumnMap is never read or assigned in this class.
         /// </summary>
-        static Dictionary<string, int> hl = null;
+        static Dictionary<string, int> headingColumnMap = null;
 
         public string GetStringData(string colID)
         {

@@ -22,7 +22,7 @@ namespace Google2u
 		public string _FR;
 		public string _EN;
 		
-		static Dictionary<string, int> hm;
+		static Dictionary<string, int> headingColumnMap;
 		/// <summary>
 		/// The first argument is the row's id and is not stored; the row's position in Rows is what
 		/// identifies it. Every string argument is trimmed, so none may be null or the constructor

@@ -20,7 +20,7 @@ namespace Google2u
 		public string _IT;
 		public string _ZH;
 		
-		static Dictionary<string, int> hm;
+		static Dictionary<string, int> headingColumnMap;
 		/// <summary>
 		/// The first argument is the row id and is not stored. All arguments are trimmed, so none
 		/// may be null.
