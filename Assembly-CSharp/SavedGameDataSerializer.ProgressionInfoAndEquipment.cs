@@ -186,108 +186,105 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
     /// field seen. Any list that is already present is extended, not replaced.
     /// </summary>
     private static Persistence.GameProgressionData.ProgressionInfo Read(Persistence.GameProgressionData.ProgressionInfo obj, ProtoReader reader) {
-        int result;
+        int field;
         // Field numbers are dispatched through nested comparisons. Each number must match the one
         // Write emits for the same member, or saved data lands in the wrong list. For example,
         // cases are written and read as 5, and their discovery order as 6.
-        while ((result = reader.ReadFieldHeader()) > 0) {
-            if (result != 1) {
-                if (result != 2) {
-                    if (result != 3) {
-                        if (result != 4) {
-                            if (result == 5) {
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (field != 1) {
+                if (field != 2) {
+                    if (field != 3) {
+                        if (field != 4) {
+                            if (field == 5) {
                                 if (obj == null)
                                     ProtoReader.NoteObject((obj = new Persistence.GameProgressionData.ProgressionInfo()), reader);
-                                List<Persistence.GameProgressionData.ProgressionInfo.Case> list4 = obj.cases;
-                                List<Persistence.GameProgressionData.ProgressionInfo.Case> list5 = list4;
+                                List<Persistence.GameProgressionData.ProgressionInfo.Case> cases = obj.cases;
+                                List<Persistence.GameProgressionData.ProgressionInfo.Case> original = cases;
                                 // The original reference is kept beforehand so the check below can
                                 // tell whether the list was created here.
-                                if (list4 == null) list4 = new List<Persistence.GameProgressionData.ProgressionInfo.Case>();
-                                int fieldNumber4 = reader.FieldNumber;
+                                if (cases == null) cases = new List<Persistence.GameProgressionData.ProgressionInfo.Case>();
+                                int fieldNumber = reader.FieldNumber;
                                 do {
-                                    List<Persistence.GameProgressionData.ProgressionInfo.Case> list6 = list4;
                                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                                    Persistence.GameProgressionData.ProgressionInfo.Case item4 = Read((Persistence.GameProgressionData.ProgressionInfo.Case)null, reader);
+                                    Persistence.GameProgressionData.ProgressionInfo.Case item = Read((Persistence.GameProgressionData.ProgressionInfo.Case)null, reader);
                                     ProtoReader.EndSubItem(token, reader);
-                                    list6.Add(item4);
-                                } while (reader.TryReadFieldHeader(fieldNumber4));
+                                    cases.Add(item);
+                                } while (reader.TryReadFieldHeader(fieldNumber));
                                 // Assign back only when a new list was created. If a list already
                                 // existed, items were appended to it in place, so repeated field 5
                                 // blocks or a prefilled object accumulate instead of replacing.
-                                if (list5 != list4) obj.cases = list4;
+                                if (original != cases) obj.cases = cases;
                             }
-                            else if (result == 6) {
+                            else if (field == 6) {
                                 if (obj == null)
                                     ProtoReader.NoteObject((obj = new Persistence.GameProgressionData.ProgressionInfo()), reader);
-                                List<int> list7 = obj.casesDiscoveryOrderedList;
-                                List<int> list8 = list7;
-                                if (list7 == null) list7 = new List<int>();
+                                List<int> casesDiscoveryOrderedList = obj.casesDiscoveryOrderedList;
+                                List<int> original = casesDiscoveryOrderedList;
+                                if (casesDiscoveryOrderedList == null) casesDiscoveryOrderedList = new List<int>();
                                 // Integer lists accept both wire forms. Varint entries are
                                 // repeated one per field header, and a length-delimited block
                                 // holds packed varints. Write only emits the unpacked form, but a
                                 // stream with packed entries still loads.
                                 if (reader.WireType != WireType.String) {
-                                    int fieldNumber5 = reader.FieldNumber;
+                                    int fieldNumber = reader.FieldNumber;
                                     do {
-                                        list7.Add(reader.ReadInt32());
-                                    } while (reader.TryReadFieldHeader(fieldNumber5));
+                                        casesDiscoveryOrderedList.Add(reader.ReadInt32());
+                                    } while (reader.TryReadFieldHeader(fieldNumber));
                                 }
                                 else {
                                     // A packed block is bounded by its length prefix. HasSubValue
                                     // stops at that boundary, so trailing fields of the outer
                                     // message are not eaten.
-                                    SubItemToken token2 = ProtoReader.StartSubItem(reader);
+                                    SubItemToken token = ProtoReader.StartSubItem(reader);
                                     while (ProtoReader.HasSubValue(WireType.Variant, reader))
-                                        list7.Add(reader.ReadInt32());
-                                    ProtoReader.EndSubItem(token2, reader);
+                                        casesDiscoveryOrderedList.Add(reader.ReadInt32());
+                                    ProtoReader.EndSubItem(token, reader);
                                 }
-                                if (list8 != list7) obj.casesDiscoveryOrderedList = list7;
+                                if (original != casesDiscoveryOrderedList) obj.casesDiscoveryOrderedList = casesDiscoveryOrderedList;
                             }
-                            else if (result == 7) {
+                            else if (field == 7) {
                                 if (obj == null)
                                     ProtoReader.NoteObject((obj = new Persistence.GameProgressionData.ProgressionInfo()), reader);
-                                List<Persistence.GameProgressionData.ProgressionInfo.Document> list9 = obj.documents;
-                                List<Persistence.GameProgressionData.ProgressionInfo.Document> list10 = list9;
-                                if (list9 == null) list9 = new List<Persistence.GameProgressionData.ProgressionInfo.Document>();
-                                int fieldNumber6 = reader.FieldNumber;
+                                List<Persistence.GameProgressionData.ProgressionInfo.Document> documents = obj.documents;
+                                List<Persistence.GameProgressionData.ProgressionInfo.Document> original = documents;
+                                if (documents == null) documents = new List<Persistence.GameProgressionData.ProgressionInfo.Document>();
+                                int fieldNumber = reader.FieldNumber;
                                 do {
-                                    List<Persistence.GameProgressionData.ProgressionInfo.Document> list11 = list9;
-                                    SubItemToken token3 = ProtoReader.StartSubItem(reader);
-                                    Persistence.GameProgressionData.ProgressionInfo.Document item5 = Read((Persistence.GameProgressionData.ProgressionInfo.Document)null, reader);
-                                    ProtoReader.EndSubItem(token3, reader);
-                                    list11.Add(item5);
-                                } while (reader.TryReadFieldHeader(fieldNumber6));
-                                if (list10 != list9) obj.documents = list9;
+                                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                                    Persistence.GameProgressionData.ProgressionInfo.Document item = Read((Persistence.GameProgressionData.ProgressionInfo.Document)null, reader);
+                                    ProtoReader.EndSubItem(token, reader);
+                                    documents.Add(item);
+                                } while (reader.TryReadFieldHeader(fieldNumber));
+                                if (original != documents) obj.documents = documents;
                             }
-                            else if (result == 8) {
+                            else if (field == 8) {
                                 if (obj == null)
                                     ProtoReader.NoteObject((obj = new Persistence.GameProgressionData.ProgressionInfo()), reader);
-                                List<int> list12 = obj.documentsDiscoveryOrderedList;
-                                List<int> list13 = list12;
-                                if (list12 == null) list12 = new List<int>();
+                                List<int> documentsDiscoveryOrderedList = obj.documentsDiscoveryOrderedList;
+                                List<int> original = documentsDiscoveryOrderedList;
+                                if (documentsDiscoveryOrderedList == null) documentsDiscoveryOrderedList = new List<int>();
                                 if (reader.WireType != WireType.String) {
-                                    int fieldNumber7 = reader.FieldNumber;
+                                    int fieldNumber = reader.FieldNumber;
                                     do {
-                                        list12.Add(reader.ReadInt32());
-                                    } while (reader.TryReadFieldHeader(fieldNumber7));
+                                        documentsDiscoveryOrderedList.Add(reader.ReadInt32());
+                                    } while (reader.TryReadFieldHeader(fieldNumber));
                                 }
                                 else {
-                                    SubItemToken token4 = ProtoReader.StartSubItem(reader);
+                                    SubItemToken token = ProtoReader.StartSubItem(reader);
                                     while (ProtoReader.HasSubValue(WireType.Variant, reader))
-                                        list12.Add(reader.ReadInt32());
-                                    ProtoReader.EndSubItem(token4, reader);
+                                        documentsDiscoveryOrderedList.Add(reader.ReadInt32());
+                                    ProtoReader.EndSubItem(token, reader);
                                 }
-                                if (list13 != list12) obj.documentsDiscoveryOrderedList = list12;
+                                if (original != documentsDiscoveryOrderedList) obj.documentsDiscoveryOrderedList = documentsDiscoveryOrderedList;
                             }
-                            else if (result == 9) {
+                            else if (field == 9) {
                                 if (obj == null)
                                     ProtoReader.NoteObject((obj = new Persistence.GameProgressionData.ProgressionInfo()), reader);
-                                Dictionary<int, Persistence.VisionData> dictionary = obj.Visions;
-                                Dictionary<int, Persistence.VisionData> dictionary2 = dictionary;
-                                if (dictionary == null) dictionary = new Dictionary<int, Persistence.VisionData>();
-                                int fieldNumber8 = reader.FieldNumber;
+                                Dictionary<int, Persistence.VisionData> visions = obj.Visions;
+                                Dictionary<int, Persistence.VisionData> original = visions;
+                                if (visions == null) visions = new Dictionary<int, Persistence.VisionData>();
+                                int fieldNumber = reader.FieldNumber;
                                 do {
-                                    Dictionary<int, Persistence.VisionData> dictionary3 = dictionary;
                                     // This is a default-valued placeholder. The pair Read fills in
                                     // key and value from the sub-message, so a missing key comes
                                     // back as 0.
@@ -298,41 +295,39 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
                                     // Dictionary throw instead of overwriting the earlier entry.
                                     KeyValuePair<int, Persistence.VisionData> itemVision = Read(emptyPair, reader);
                                     ProtoReader.EndSubItem(tokenVision, reader);
-                                    ((ICollection<KeyValuePair<int, Persistence.VisionData>>)dictionary3).Add(itemVision);
-                                } while (reader.TryReadFieldHeader(fieldNumber8));
-                                if (dictionary2 != dictionary) obj.Visions = dictionary;
+                                    ((ICollection<KeyValuePair<int, Persistence.VisionData>>)visions).Add(itemVision);
+                                } while (reader.TryReadFieldHeader(fieldNumber));
+                                if (original != visions) obj.Visions = visions;
                             }
-                            else if (result == 10) {
+                            else if (field == 10) {
                                 if (obj == null)
                                     ProtoReader.NoteObject((obj = new Persistence.GameProgressionData.ProgressionInfo()), reader);
-                                List<Persistence.GameProgressionData.ProgressionInfo.Marker> list14 = obj.Markers;
-                                List<Persistence.GameProgressionData.ProgressionInfo.Marker> list15 = list14;
-                                if (list14 == null) list14 = new List<Persistence.GameProgressionData.ProgressionInfo.Marker>();
-                                int fieldNumber9 = reader.FieldNumber;
+                                List<Persistence.GameProgressionData.ProgressionInfo.Marker> markers = obj.Markers;
+                                List<Persistence.GameProgressionData.ProgressionInfo.Marker> original = markers;
+                                if (markers == null) markers = new List<Persistence.GameProgressionData.ProgressionInfo.Marker>();
+                                int fieldNumber = reader.FieldNumber;
                                 do {
-                                    List<Persistence.GameProgressionData.ProgressionInfo.Marker> list16 = list14;
-                                    SubItemToken token5 = ProtoReader.StartSubItem(reader);
-                                    Persistence.GameProgressionData.ProgressionInfo.Marker item6 = Read((Persistence.GameProgressionData.ProgressionInfo.Marker)null, reader);
-                                    ProtoReader.EndSubItem(token5, reader);
-                                    list16.Add(item6);
-                                } while (reader.TryReadFieldHeader(fieldNumber9));
-                                if (list15 != list14) obj.Markers = list14;
+                                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                                    Persistence.GameProgressionData.ProgressionInfo.Marker item = Read((Persistence.GameProgressionData.ProgressionInfo.Marker)null, reader);
+                                    ProtoReader.EndSubItem(token, reader);
+                                    markers.Add(item);
+                                } while (reader.TryReadFieldHeader(fieldNumber));
+                                if (original != markers) obj.Markers = markers;
                             }
-                            else if (result == 11) {
+                            else if (field == 11) {
                                 if (obj == null)
                                     ProtoReader.NoteObject((obj = new Persistence.GameProgressionData.ProgressionInfo()), reader);
-                                List<Persistence.GameProgressionData.ProgressionInfo.ExtraPhoto> list17 = obj.extraPhotos;
-                                List<Persistence.GameProgressionData.ProgressionInfo.ExtraPhoto> list18 = list17;
-                                if (list17 == null) list17 = new List<Persistence.GameProgressionData.ProgressionInfo.ExtraPhoto>();
-                                int fieldNumber10 = reader.FieldNumber;
+                                List<Persistence.GameProgressionData.ProgressionInfo.ExtraPhoto> extraPhotos = obj.extraPhotos;
+                                List<Persistence.GameProgressionData.ProgressionInfo.ExtraPhoto> original = extraPhotos;
+                                if (extraPhotos == null) extraPhotos = new List<Persistence.GameProgressionData.ProgressionInfo.ExtraPhoto>();
+                                int fieldNumber = reader.FieldNumber;
                                 do {
-                                    List<Persistence.GameProgressionData.ProgressionInfo.ExtraPhoto> list19 = list17;
-                                    SubItemToken token6 = ProtoReader.StartSubItem(reader);
-                                    Persistence.GameProgressionData.ProgressionInfo.ExtraPhoto item7 = Read((Persistence.GameProgressionData.ProgressionInfo.ExtraPhoto)null, reader);
-                                    ProtoReader.EndSubItem(token6, reader);
-                                    list19.Add(item7);
-                                } while (reader.TryReadFieldHeader(fieldNumber10));
-                                if (list18 != list17) obj.extraPhotos = list17;
+                                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                                    Persistence.GameProgressionData.ProgressionInfo.ExtraPhoto item = Read((Persistence.GameProgressionData.ProgressionInfo.ExtraPhoto)null, reader);
+                                    ProtoReader.EndSubItem(token, reader);
+                                    extraPhotos.Add(item);
+                                } while (reader.TryReadFieldHeader(fieldNumber));
+                                if (original != extraPhotos) obj.extraPhotos = extraPhotos;
                             }
                             else {
                                 // The object is created before an unknown field is skipped, so a
@@ -345,77 +340,75 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
                         else {
                             if (obj == null)
                                 ProtoReader.NoteObject((obj = new Persistence.GameProgressionData.ProgressionInfo()), reader);
-                            List<int> list20 = obj.logsDiscoveryOrderedList;
-                            List<int> list21 = list20;
-                            if (list20 == null) list20 = new List<int>();
+                            List<int> logsDiscoveryOrderedList = obj.logsDiscoveryOrderedList;
+                            List<int> original = logsDiscoveryOrderedList;
+                            if (logsDiscoveryOrderedList == null) logsDiscoveryOrderedList = new List<int>();
                             if (reader.WireType != WireType.String) {
-                                int fieldNumber11 = reader.FieldNumber;
+                                int fieldNumber = reader.FieldNumber;
                                 do {
-                                    list20.Add(reader.ReadInt32());
-                                } while (reader.TryReadFieldHeader(fieldNumber11));
+                                    logsDiscoveryOrderedList.Add(reader.ReadInt32());
+                                } while (reader.TryReadFieldHeader(fieldNumber));
                             }
                             else {
-                                SubItemToken token7 = ProtoReader.StartSubItem(reader);
+                                SubItemToken token = ProtoReader.StartSubItem(reader);
                                 while (ProtoReader.HasSubValue(WireType.Variant, reader))
-                                    list20.Add(reader.ReadInt32());
-                                ProtoReader.EndSubItem(token7, reader);
+                                    logsDiscoveryOrderedList.Add(reader.ReadInt32());
+                                ProtoReader.EndSubItem(token, reader);
                             }
-                            if (list21 != list20) obj.logsDiscoveryOrderedList = list20;
+                            if (original != logsDiscoveryOrderedList) obj.logsDiscoveryOrderedList = logsDiscoveryOrderedList;
                         }
                     }
                     else {
                         if (obj == null)
                             ProtoReader.NoteObject((obj = new Persistence.GameProgressionData.ProgressionInfo()), reader);
-                        List<Persistence.GameProgressionData.ProgressionInfo.Log> list22 = obj.logs;
-                        List<Persistence.GameProgressionData.ProgressionInfo.Log> list23 = list22;
-                        if (list22 == null) list22 = new List<Persistence.GameProgressionData.ProgressionInfo.Log>();
-                        int fieldNumber12 = reader.FieldNumber;
+                        List<Persistence.GameProgressionData.ProgressionInfo.Log> logs = obj.logs;
+                        List<Persistence.GameProgressionData.ProgressionInfo.Log> original = logs;
+                        if (logs == null) logs = new List<Persistence.GameProgressionData.ProgressionInfo.Log>();
+                        int fieldNumber = reader.FieldNumber;
                         do {
-                            List<Persistence.GameProgressionData.ProgressionInfo.Log> list24 = list22;
-                            SubItemToken token8 = ProtoReader.StartSubItem(reader);
-                            Persistence.GameProgressionData.ProgressionInfo.Log item8 = Read((Persistence.GameProgressionData.ProgressionInfo.Log)null, reader);
-                            ProtoReader.EndSubItem(token8, reader);
-                            list24.Add(item8);
-                        } while (reader.TryReadFieldHeader(fieldNumber12));
-                        if (list23 != list22) obj.logs = list22;
+                            SubItemToken token = ProtoReader.StartSubItem(reader);
+                            Persistence.GameProgressionData.ProgressionInfo.Log item = Read((Persistence.GameProgressionData.ProgressionInfo.Log)null, reader);
+                            ProtoReader.EndSubItem(token, reader);
+                            logs.Add(item);
+                        } while (reader.TryReadFieldHeader(fieldNumber));
+                        if (original != logs) obj.logs = logs;
                     }
                 }
                 else {
                     if (obj == null)
                         ProtoReader.NoteObject((obj = new Persistence.GameProgressionData.ProgressionInfo()), reader);
-                    List<int> list25 = obj.questDiscoveryOrderedList;
-                    List<int> list26 = list25;
-                    if (list25 == null) list25 = new List<int>();
+                    List<int> questDiscoveryOrderedList = obj.questDiscoveryOrderedList;
+                    List<int> original = questDiscoveryOrderedList;
+                    if (questDiscoveryOrderedList == null) questDiscoveryOrderedList = new List<int>();
                     if (reader.WireType != WireType.String) {
-                        int fieldNumber13 = reader.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         do {
-                            list25.Add(reader.ReadInt32());
-                        } while (reader.TryReadFieldHeader(fieldNumber13));
+                            questDiscoveryOrderedList.Add(reader.ReadInt32());
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                     }
                     else {
-                        SubItemToken token9 = ProtoReader.StartSubItem(reader);
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
                         while (ProtoReader.HasSubValue(WireType.Variant, reader))
-                            list25.Add(reader.ReadInt32());
-                        ProtoReader.EndSubItem(token9, reader);
+                            questDiscoveryOrderedList.Add(reader.ReadInt32());
+                        ProtoReader.EndSubItem(token, reader);
                     }
-                    if (list26 != list25) obj.questDiscoveryOrderedList = list25;
+                    if (original != questDiscoveryOrderedList) obj.questDiscoveryOrderedList = questDiscoveryOrderedList;
                 }
             }
             else {
                 if (obj == null)
                     ProtoReader.NoteObject((obj = new Persistence.GameProgressionData.ProgressionInfo()), reader);
-                List<Persistence.GameProgressionData.ProgressionInfo.Quest> list27 = obj.quests;
-                List<Persistence.GameProgressionData.ProgressionInfo.Quest> list28 = list27;
-                if (list27 == null) list27 = new List<Persistence.GameProgressionData.ProgressionInfo.Quest>();
-                int fieldNumber14 = reader.FieldNumber;
+                List<Persistence.GameProgressionData.ProgressionInfo.Quest> quests = obj.quests;
+                List<Persistence.GameProgressionData.ProgressionInfo.Quest> original = quests;
+                if (quests == null) quests = new List<Persistence.GameProgressionData.ProgressionInfo.Quest>();
+                int fieldNumber = reader.FieldNumber;
                 do {
-                    List<Persistence.GameProgressionData.ProgressionInfo.Quest> list29 = list27;
-                    SubItemToken token10 = ProtoReader.StartSubItem(reader);
-                    Persistence.GameProgressionData.ProgressionInfo.Quest item9 = Read((Persistence.GameProgressionData.ProgressionInfo.Quest)null, reader);
-                    ProtoReader.EndSubItem(token10, reader);
-                    list29.Add(item9);
-                } while (reader.TryReadFieldHeader(fieldNumber14));
-                if (list28 != list27) obj.quests = list27;
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    Persistence.GameProgressionData.ProgressionInfo.Quest item = Read((Persistence.GameProgressionData.ProgressionInfo.Quest)null, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    quests.Add(item);
+                } while (reader.TryReadFieldHeader(fieldNumber));
+                if (original != quests) obj.quests = quests;
             }
         }
         // An empty message, with no fields at all, still yields a fresh instance, never null. This
