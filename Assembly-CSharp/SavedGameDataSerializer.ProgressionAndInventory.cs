@@ -8,13 +8,13 @@
         /// </summary>
         private static global::Persistence.SceneObjectSerializerData Read(global::Persistence.SceneObjectSerializerData instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
+            int field;
             // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends
             // the loop.
-            while ((num = source.ReadFieldHeader()) > 0)
-                if (num != 1)
-                    if (num != 2)
-                        if (num != 3)
+            while ((field = source.ReadFieldHeader()) > 0)
+                if (field != 1)
+                    if (field != 2)
+                        if (field != 3)
                         {
                             // The instance is created lazily at the first field so that it is
                             // registered with NoteObject before any of its data is consumed.
@@ -26,78 +26,69 @@
                         {
                             if (instance == null)
                                 global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.SceneObjectSerializerData(), source);
-                            global::System.Collections.Generic.Dictionary<string, global::Persistence.SerializableLocation[]> obj3 = instance.locationDictionary;
-                            global::System.Collections.Generic.Dictionary<string, global::Persistence.SerializableLocation[]> obj4 = obj3;
-                            if (obj3 == null)
-                                obj3 = new global::System.Collections.Generic.Dictionary<string, global::Persistence.SerializableLocation[]>();
+                            global::System.Collections.Generic.Dictionary<string, global::Persistence.SerializableLocation[]> locations = instance.locationDictionary;
+                            global::System.Collections.Generic.Dictionary<string, global::Persistence.SerializableLocation[]> original = locations;
+                            if (locations == null)
+                                locations = new global::System.Collections.Generic.Dictionary<string, global::Persistence.SerializableLocation[]>();
                             // Every repeated entry of this field is one key/value pair, read as
                             // its own sub-message.
-                            int num2 = source.FieldNumber;
+                            int fieldNumber = source.FieldNumber;
                             do
                             {
-                                var obj10 = obj3;
-                                var obj11 = default(global::System.Collections.Generic.KeyValuePair<string, global::Persistence.SerializableLocation[]>);
-                                var item13 = obj11;
-                                var token8 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                var value5 = Read(item13, source);
-                                global::ProtoBuf.ProtoReader.EndSubItem(token8, source);
-                                ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string, global::Persistence.SerializableLocation[]>>)obj10).Add(value5);
+                                var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                var pair = Read(default(global::System.Collections.Generic.KeyValuePair<string, global::Persistence.SerializableLocation[]>), source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string, global::Persistence.SerializableLocation[]>>)locations).Add(pair);
                             }
-                            while (source.TryReadFieldHeader(num2));
+                            while (source.TryReadFieldHeader(fieldNumber));
                             // The dictionary is assigned back only when a new one had to be
                             // created. Otherwise the entries were already added to the instance's
                             // own dictionary.
-                            obj4 = (object)obj4 == (object)obj3 ? null : obj3;
-                            if (obj4 != null)
-                                instance.locationDictionary = obj4;
+                            original = original == locations ? null : locations;
+                            if (original != null)
+                                instance.locationDictionary = original;
                         }
                     else
                     {
                         if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.SceneObjectSerializerData(), source);
-                        global::System.Collections.Generic.Dictionary<string, global::Persistence.SerializableInt[]> obj6 = instance.intDictionary;
-                        global::System.Collections.Generic.Dictionary<string, global::Persistence.SerializableInt[]> obj7 = obj6;
-                        if (obj6 == null)
-                            obj6 = new global::System.Collections.Generic.Dictionary<string, global::Persistence.SerializableInt[]>();
-                        int num3 = source.FieldNumber;
+                        global::System.Collections.Generic.Dictionary<string, global::Persistence.SerializableInt[]> ints = instance.intDictionary;
+                        global::System.Collections.Generic.Dictionary<string, global::Persistence.SerializableInt[]> original = ints;
+                        if (ints == null)
+                            ints = new global::System.Collections.Generic.Dictionary<string, global::Persistence.SerializableInt[]>();
+                        int fieldNumber = source.FieldNumber;
                         do
                         {
-                            var obj12 = obj6;
-                            var obj13 = default(global::System.Collections.Generic.KeyValuePair<string, global::Persistence.SerializableInt[]>);
-                            var item15 = obj13;
-                            var token9 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var value6 = Read(item15, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token9, source);
-                            ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string, global::Persistence.SerializableInt[]>>)obj12).Add(value6);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var pair = Read(default(global::System.Collections.Generic.KeyValuePair<string, global::Persistence.SerializableInt[]>), source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string, global::Persistence.SerializableInt[]>>)ints).Add(pair);
                         }
-                        while (source.TryReadFieldHeader(num3));
-                        obj7 = (object)obj7 == (object)obj6 ? null : obj6;
-                        if (obj7 != null)
-                            instance.intDictionary = obj7;
+                        while (source.TryReadFieldHeader(fieldNumber));
+                        original = original == ints ? null : ints;
+                        if (original != null)
+                            instance.intDictionary = original;
                     }
                 else
                 {
                     if (instance == null)
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.SceneObjectSerializerData(), source);
-                    global::System.Collections.Generic.Dictionary<string, global::Persistence.SerializableBool[]> obj = instance.boolDictionary;
-                    global::System.Collections.Generic.Dictionary<string, global::Persistence.SerializableBool[]> obj2 = obj;
-                    if (obj == null)
-                        obj = new global::System.Collections.Generic.Dictionary<string, global::Persistence.SerializableBool[]>();
-                    int num4 = source.FieldNumber;
+                    global::System.Collections.Generic.Dictionary<string, global::Persistence.SerializableBool[]> bools = instance.boolDictionary;
+                    global::System.Collections.Generic.Dictionary<string, global::Persistence.SerializableBool[]> original = bools;
+                    if (bools == null)
+                        bools = new global::System.Collections.Generic.Dictionary<string, global::Persistence.SerializableBool[]>();
+                    int fieldNumber = source.FieldNumber;
                     do
                     {
-                        var obj8 = obj;
-                        var obj9 = default(global::System.Collections.Generic.KeyValuePair<string, global::Persistence.SerializableBool[]>);
-                        var item14 = obj9;
-                        var token10 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var value7 = Read(item14, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(token10, source);
-                        ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string, global::Persistence.SerializableBool[]>>)obj8).Add(value7);
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var pair = Read(default(global::System.Collections.Generic.KeyValuePair<string, global::Persistence.SerializableBool[]>), source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string, global::Persistence.SerializableBool[]>>)bools).Add(pair);
                     }
-                    while (source.TryReadFieldHeader(num4));
-                    obj2 = (object)obj2 == (object)obj ? null : obj;
-                    if (obj2 != null)
-                        instance.boolDictionary = obj2;
+                    while (source.TryReadFieldHeader(fieldNumber));
+                    original = original == bools ? null : bools;
+                    if (original != null)
+                        instance.boolDictionary = original;
                 }
             // An empty message still yields a new default instance, never null.
             if (instance == null)
