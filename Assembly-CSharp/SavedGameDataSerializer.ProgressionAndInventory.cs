@@ -111,16 +111,15 @@
                 Write(ambianceTimeLine, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
-            var arr1 = instance.MusicManagerCurrentTracks;
-            if (arr1 != null)
+            var musicManagerCurrentTracks = instance.MusicManagerCurrentTracks;
+            if (musicManagerCurrentTracks != null)
             {
-                var arr = arr1;
                 // Each track is written as its own field-2 entry, in list order, and the reader
                 // restores them in that same order. A null list writes nothing.
-                for (int i = 0; i < arr.Count; i++)
+                for (int i = 0; i < musicManagerCurrentTracks.Count; i++)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.ProtoWriter.WriteString(arr[i], dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(musicManagerCurrentTracks[i], dest);
                 }
             }
             int currentStageIndex = instance.CurrentStageIndex;
@@ -147,12 +146,12 @@
         /// </summary>
         private static global::Persistence.GameProgressionData Read(global::Persistence.GameProgressionData instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
-                if (num != 1)
-                    if (num != 2)
-                        if (num != 3)
-                            if (num != 4)
+            int field;
+            while ((field = source.ReadFieldHeader()) > 0)
+                if (field != 1)
+                    if (field != 2)
+                        if (field != 3)
+                            if (field != 4)
                             {
                                 if (instance == null)
                                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.GameProgressionData(), source);
@@ -187,24 +186,24 @@
                     {
                         if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.GameProgressionData(), source);
-                        var obj1 = instance.MusicManagerCurrentTracks;
-                        var obj2 = obj1;
+                        var musicManagerCurrentTracks = instance.MusicManagerCurrentTracks;
+                        var original = musicManagerCurrentTracks;
                         // Incoming tracks are appended to an existing list rather than replacing
                         // it. If the list is null, a new one is created.
-                        if ((object)(obj1) == null)
-                            obj1 = new global::System.Collections.Generic.List<string>();
-                        int num2 = source.FieldNumber;
+                        if (musicManagerCurrentTracks == null)
+                            musicManagerCurrentTracks = new global::System.Collections.Generic.List<string>();
+                        int fieldNumber = source.FieldNumber;
                         do
                         {
-                            obj1.Add(source.ReadString());
+                            musicManagerCurrentTracks.Add(source.ReadString());
                         }
-                        while (source.TryReadFieldHeader(num2));
+                        while (source.TryReadFieldHeader(fieldNumber));
                         // When the list already existed, values were added to it in place and no
                         // reassignment is needed. Only a newly created list is stored back on the
                         // instance.
-                        obj2 = (object)obj2 == (object)obj1 ? null : obj1;
-                        if (obj2 != null)
-                            instance.MusicManagerCurrentTracks = obj2;
+                        original = original == musicManagerCurrentTracks ? null : musicManagerCurrentTracks;
+                        if (original != null)
+                            instance.MusicManagerCurrentTracks = original;
                     }
                 else
                 {
@@ -351,21 +350,21 @@
         /// </summary>
         private static global::Persistence.PlayerInventoryInfo Read(global::Persistence.PlayerInventoryInfo instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
-                if (num != 1)
-                    if (num != 2)
-                        if (num != 3)
-                            if (num != 4)
-                                if (num != 5)
-                                    if (num != 6)
-                                        if (num != 7)
-                                            if (num != 8)
-                                                if (num != 9)
-                                                    if (num != 10)
-                                                        if (num != 11)
-                                                            if (num != 12)
-                                                                if (num != 13)
+            int field;
+            while ((field = source.ReadFieldHeader()) > 0)
+                if (field != 1)
+                    if (field != 2)
+                        if (field != 3)
+                            if (field != 4)
+                                if (field != 5)
+                                    if (field != 6)
+                                        if (field != 7)
+                                            if (field != 8)
+                                                if (field != 9)
+                                                    if (field != 10)
+                                                        if (field != 11)
+                                                            if (field != 12)
+                                                                if (field != 13)
                                                                 {
                                                                     // Unrecognised field numbers are skipped, so data
                                                                     // from newer fields does not break this reader.
@@ -392,26 +391,25 @@
                                                                 string[] inventoryShortcutsGUID = instance.inventoryShortcutsGUID;
                                                                 string[] val;
                                                                 var items = new global::System.Collections.Generic.List<string>();
-                                                                int num8 = source.FieldNumber;
+                                                                int fieldNumber = source.FieldNumber;
                                                                 do
                                                                 {
                                                                     items.Add(source.ReadString());
                                                                 }
-                                                                while (source.TryReadFieldHeader(num8));
+                                                                while (source.TryReadFieldHeader(fieldNumber));
                                                                 val = inventoryShortcutsGUID;
-                                                                int oldLen5;
-                                                                if (val is null) oldLen5 = 0;
-                                                                else oldLen5 = val.Length;
-                                                                num8 = oldLen5;
+                                                                int oldLength;
+                                                                if (val is null) oldLength = 0;
+                                                                else oldLength = val.Length;
                                                                 // Repeated field 12 is appended to any existing
                                                                 // array, not substituted for it. With an existing
                                                                 // length of 2 and 3 strings read, the new array has
                                                                 // length 5: slots 0 to 1 hold the old values and
                                                                 // slots 2 to 4 hold the new ones.
-                                                                inventoryShortcutsGUID = new string[oldLen5 + items.Count];
-                                                                if (num8 != 0)
+                                                                inventoryShortcutsGUID = new string[oldLength + items.Count];
+                                                                if (oldLength != 0)
                                                                     val.CopyTo(inventoryShortcutsGUID, 0);
-                                                                items.CopyTo(inventoryShortcutsGUID, num8);
+                                                                items.CopyTo(inventoryShortcutsGUID, oldLength);
                                                                 val = inventoryShortcutsGUID;
                                                                 if (val != null)
                                                                     instance.inventoryShortcutsGUID = val;
@@ -443,26 +441,25 @@
                                                                 // read as one run. TryReadFieldHeader only consumes
                                                                 // the next header when it matches, so a different
                                                                 // field is left for the outer loop.
-                                                                int num9 = source.FieldNumber;
+                                                                int fieldNumber = source.FieldNumber;
                                                                 do
                                                                 {
                                                                     items0.Add(source.ReadInt32());
                                                                 }
-                                                                while (source.TryReadFieldHeader(num9));
+                                                                while (source.TryReadFieldHeader(fieldNumber));
                                                             }
                                                             val0 = inventoryShortcuts;
-                                                            int oldLen6;
-                                                            if (val0 is null) oldLen6 = 0;
-                                                            else oldLen6 = val0.Length;
-                                                            num = oldLen6;
+                                                            int oldLength;
+                                                            if (val0 is null) oldLength = 0;
+                                                            else oldLength = val0.Length;
                                                             // Shortcuts are appended in the same way as the GUID
                                                             // array. An existing array of 4 plus 6 values read
                                                             // gives a new array of 10, with the read values
                                                             // starting at index 4.
-                                                            inventoryShortcuts = new int[oldLen6 + items0.Count];
-                                                            if (num != 0)
+                                                            inventoryShortcuts = new int[oldLength + items0.Count];
+                                                            if (oldLength != 0)
                                                                 val0.CopyTo(inventoryShortcuts, 0);
-                                                            items0.CopyTo(inventoryShortcuts, num);
+                                                            items0.CopyTo(inventoryShortcuts, oldLength);
                                                             val0 = inventoryShortcuts;
                                                             if (val0 != null)
                                                                 instance.InventoryShortcuts = val0;
