@@ -419,19 +419,18 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
     }
 
     private static void Write(Persistence.PlayerInventoryInfo.RifleInfo obj, ProtoWriter writer) {
-        Persistence.PlayerInventoryInfo.RifleInfo subject = obj;
         if (obj.GetType() != typeof(Persistence.PlayerInventoryInfo.RifleInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(Persistence.PlayerInventoryInfo.RifleInfo), obj.GetType());
         // Zero ammo is the protobuf default and is omitted. A missing field 1 reads back as
         // whatever the constructor sets, so a nonzero constructor default would turn a saved 0
         // into that default.
-        int ammoLeftInRifle = subject.AmmoLeftInRifle;
+        int ammoLeftInRifle = obj.AmmoLeftInRifle;
         if (ammoLeftInRifle != 0) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(ammoLeftInRifle, writer);
         }
         // FirstReload is written unconditionally, including when it is false. So field 2 is always
         // present, and a saved false overrides any constructor default on load.
-        bool firstReload = subject.FirstReload;
+        bool firstReload = obj.FirstReload;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(firstReload, writer);
     }
@@ -440,10 +439,10 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
     /// so newer saves still load here.
     /// </summary>
     private static Persistence.PlayerInventoryInfo.RifleInfo Read(Persistence.PlayerInventoryInfo.RifleInfo obj, ProtoReader reader) {
-        int result;
-        while ((result = reader.ReadFieldHeader()) > 0) {
-            if (result != 1) {
-                if (result == 2) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (field != 1) {
+                if (field == 2) {
                     if (obj == null)
                         ProtoReader.NoteObject((obj = new Persistence.PlayerInventoryInfo.RifleInfo()), reader);
                     // A bool is read as a varint, and any nonzero value is taken as true.
@@ -467,11 +466,10 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
         return obj;
     }
     private static void Write(Persistence.PlayerInventoryInfo.FlareGunInfo obj, ProtoWriter writer) {
-        Persistence.PlayerInventoryInfo.FlareGunInfo subject = obj;
         if (obj.GetType() != typeof(Persistence.PlayerInventoryInfo.FlareGunInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(Persistence.PlayerInventoryInfo.FlareGunInfo), obj.GetType());
         // As with the rifle, zero ammo is left out of the stream and relies on the type's default
         // when read back.
-        int ammoLeftInFlareGun = subject.AmmoLeftInFlareGun;
+        int ammoLeftInFlareGun = obj.AmmoLeftInFlareGun;
         if (ammoLeftInFlareGun != 0) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(ammoLeftInFlareGun, writer);
@@ -482,9 +480,9 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
     /// instance exists.
     /// </summary>
     private static Persistence.PlayerInventoryInfo.FlareGunInfo Read(Persistence.PlayerInventoryInfo.FlareGunInfo obj, ProtoReader reader) {
-        int result;
-        while ((result = reader.ReadFieldHeader()) > 0) {
-            if (result != 1) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (field != 1) {
                 if (obj == null)
                     ProtoReader.NoteObject((obj = new Persistence.PlayerInventoryInfo.FlareGunInfo()), reader);
                 reader.SkipField();
@@ -501,16 +499,15 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
         return obj;
     }
     private static void Write(Persistence.PlayerInventoryInfo.PolaroidInfo obj, ProtoWriter writer) {
-        Persistence.PlayerInventoryInfo.PolaroidInfo subject = obj;
         if (obj.GetType() != typeof(Persistence.PlayerInventoryInfo.PolaroidInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(Persistence.PlayerInventoryInfo.PolaroidInfo), obj.GetType());
-        int ammoLeftInPolaroid = subject.AmmoLeftInPolaroid;
+        int ammoLeftInPolaroid = obj.AmmoLeftInPolaroid;
         if (ammoLeftInPolaroid != 0) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(ammoLeftInPolaroid, writer);
         }
         // The intro flag is written only when true. A false value is absent from the stream and
         // reads back as the default of the type.
-        bool introEventPlayed = subject.IntroEventPlayed;
+        bool introEventPlayed = obj.IntroEventPlayed;
         if (introEventPlayed) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(introEventPlayed, writer);
@@ -521,10 +518,10 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
     /// above.
     /// </summary>
     private static Persistence.PlayerInventoryInfo.PolaroidInfo Read(Persistence.PlayerInventoryInfo.PolaroidInfo obj, ProtoReader reader) {
-        int result;
-        while ((result = reader.ReadFieldHeader()) > 0) {
-            if (result != 1) {
-                if (result == 2) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (field != 1) {
+                if (field == 2) {
                     if (obj == null)
                         ProtoReader.NoteObject((obj = new Persistence.PlayerInventoryInfo.PolaroidInfo()), reader);
                     bool introEventPlayed = reader.ReadBoolean();
@@ -548,11 +545,10 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
         return obj;
     }
     private static void Write(Persistence.PlayerInventoryInfo.WorldMapInfo obj, ProtoWriter writer) {
-        Persistence.PlayerInventoryInfo.WorldMapInfo subject = obj;
         if (obj.GetType() != typeof(Persistence.PlayerInventoryInfo.WorldMapInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(Persistence.PlayerInventoryInfo.WorldMapInfo), obj.GetType());
         // Only a true flag is stored. A map whose intro has not played produces an empty
         // sub-message, which Read still turns into an instance.
-        bool introEventPlayed = subject.IntroEventPlayed;
+        bool introEventPlayed = obj.IntroEventPlayed;
         if (introEventPlayed) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(introEventPlayed, writer);
@@ -562,9 +558,9 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
     /// An empty sub-message returns a new WorldMapInfo holding its default values.
     /// </summary>
     private static Persistence.PlayerInventoryInfo.WorldMapInfo Read(Persistence.PlayerInventoryInfo.WorldMapInfo obj, ProtoReader reader) {
-        int result;
-        while ((result = reader.ReadFieldHeader()) > 0) {
-            if (result != 1) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (field != 1) {
                 if (obj == null)
                     ProtoReader.NoteObject((obj = new Persistence.PlayerInventoryInfo.WorldMapInfo()), reader);
                 reader.SkipField();
@@ -581,10 +577,9 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
         return obj;
     }
     private static void Write(Persistence.PlayerInventoryInfo.JournalInfo obj, ProtoWriter writer) {
-        Persistence.PlayerInventoryInfo.JournalInfo subject = obj;
         if (obj.GetType() != typeof(Persistence.PlayerInventoryInfo.JournalInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(Persistence.PlayerInventoryInfo.JournalInfo), obj.GetType());
         // The journal intro flag uses the same true-only encoding as the world map, under field 1.
-        bool introEventPlayed = subject.IntroEventPlayed;
+        bool introEventPlayed = obj.IntroEventPlayed;
         if (introEventPlayed) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(introEventPlayed, writer);
