@@ -11,173 +11,95 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
     /// object already had a list.
     /// </summary>
     private static void Write(Persistence.GameProgressionData.ProgressionInfo obj, ProtoWriter writer) {
-        Persistence.GameProgressionData.ProgressionInfo subject = obj;
         // Only the exact type is accepted. A derived instance would have members this writer never
         // emits, so it is rejected instead of being silently truncated.
         if (obj.GetType() != typeof(Persistence.GameProgressionData.ProgressionInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(Persistence.GameProgressionData.ProgressionInfo), obj.GetType());
-        if (subject.quests != null) {
-            List<Persistence.GameProgressionData.ProgressionInfo.Quest>.Enumerator enumerator = subject.quests.GetEnumerator();
-            try {
-                while (enumerator.MoveNext()) {
-                    Persistence.GameProgressionData.ProgressionInfo.Quest current = enumerator.Current;
-                    // Every quest is framed as its own length-delimited sub-message under field 1,
-                    // one header per element.
-                    ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                    SubItemToken token = ProtoWriter.StartSubItem(current, writer);
-                    Write(current, writer);
-                    ProtoWriter.EndSubItem(token, writer);
-                }
-            }
-            finally {
-                enumerator.Dispose();
+        if (obj.quests != null) {
+            foreach (Persistence.GameProgressionData.ProgressionInfo.Quest item in obj.quests) {
+                // Every quest is framed as its own length-delimited sub-message under field 1,
+                // one header per element.
+                ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (subject.questDiscoveryOrderedList != null) {
-            List<int>.Enumerator enumerator2 = subject.questDiscoveryOrderedList.GetEnumerator();
-            try {
-                while (enumerator2.MoveNext()) {
-                    int current2 = enumerator2.Current;
-                    // The discovery order is written unpacked, one varint header per index. Order
-                    // matters because list position is the discovery sequence.
-                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(current2, writer);
-                }
-            }
-            finally {
-                enumerator2.Dispose();
+        if (obj.questDiscoveryOrderedList != null) {
+            foreach (int item in obj.questDiscoveryOrderedList) {
+                // The discovery order is written unpacked, one varint header per index. Order
+                // matters because list position is the discovery sequence.
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(item, writer);
             }
         }
-        if (subject.logs != null) {
-            List<Persistence.GameProgressionData.ProgressionInfo.Log>.Enumerator enumerator3 = subject.logs.GetEnumerator();
-            try {
-                while (enumerator3.MoveNext()) {
-                    Persistence.GameProgressionData.ProgressionInfo.Log current3 = enumerator3.Current;
-                    ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-                    SubItemToken token2 = ProtoWriter.StartSubItem(current3, writer);
-                    Write(current3, writer);
-                    ProtoWriter.EndSubItem(token2, writer);
-                }
-            }
-            finally {
-                enumerator3.Dispose();
+        if (obj.logs != null) {
+            foreach (Persistence.GameProgressionData.ProgressionInfo.Log item in obj.logs) {
+                ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (subject.logsDiscoveryOrderedList != null) {
-            List<int>.Enumerator enumerator4 = subject.logsDiscoveryOrderedList.GetEnumerator();
-            try {
-                while (enumerator4.MoveNext()) {
-                    int current4 = enumerator4.Current;
-                    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(current4, writer);
-                }
-            }
-            finally {
-                enumerator4.Dispose();
+        if (obj.logsDiscoveryOrderedList != null) {
+            foreach (int item in obj.logsDiscoveryOrderedList) {
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(item, writer);
             }
         }
-        if (subject.cases != null) {
-            List<Persistence.GameProgressionData.ProgressionInfo.Case>.Enumerator enumerator5 = subject.cases.GetEnumerator();
-            try {
-                while (enumerator5.MoveNext()) {
-                    Persistence.GameProgressionData.ProgressionInfo.Case current5 = enumerator5.Current;
-                    ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-                    SubItemToken token3 = ProtoWriter.StartSubItem(current5, writer);
-                    Write(current5, writer);
-                    ProtoWriter.EndSubItem(token3, writer);
-                }
-            }
-            finally {
-                enumerator5.Dispose();
+        if (obj.cases != null) {
+            foreach (Persistence.GameProgressionData.ProgressionInfo.Case item in obj.cases) {
+                ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (subject.casesDiscoveryOrderedList != null) {
-            List<int>.Enumerator enumerator6 = subject.casesDiscoveryOrderedList.GetEnumerator();
-            try {
-                while (enumerator6.MoveNext()) {
-                    int current6 = enumerator6.Current;
-                    ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(current6, writer);
-                }
-            }
-            finally {
-                enumerator6.Dispose();
+        if (obj.casesDiscoveryOrderedList != null) {
+            foreach (int item in obj.casesDiscoveryOrderedList) {
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(item, writer);
             }
         }
-        if (subject.documents != null) {
-            List<Persistence.GameProgressionData.ProgressionInfo.Document>.Enumerator enumerator7 = subject.documents.GetEnumerator();
-            try {
-                while (enumerator7.MoveNext()) {
-                    Persistence.GameProgressionData.ProgressionInfo.Document current7 = enumerator7.Current;
-                    ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-                    SubItemToken token4 = ProtoWriter.StartSubItem(current7, writer);
-                    Write(current7, writer);
-                    ProtoWriter.EndSubItem(token4, writer);
-                }
-            }
-            finally {
-                enumerator7.Dispose();
+        if (obj.documents != null) {
+            foreach (Persistence.GameProgressionData.ProgressionInfo.Document item in obj.documents) {
+                ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (subject.documentsDiscoveryOrderedList != null) {
-            List<int>.Enumerator enumerator8 = subject.documentsDiscoveryOrderedList.GetEnumerator();
-            try {
-                while (enumerator8.MoveNext()) {
-                    int current8 = enumerator8.Current;
-                    ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(current8, writer);
-                }
-            }
-            finally {
-                enumerator8.Dispose();
+        if (obj.documentsDiscoveryOrderedList != null) {
+            foreach (int item in obj.documentsDiscoveryOrderedList) {
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(item, writer);
             }
         }
-        if (subject.Visions != null) {
+        if (obj.Visions != null) {
             // Dictionary enumeration order is not a stable contract, so the order of field 9
             // entries in the stream may differ between saves of equal data.
-            Dictionary<int, Persistence.VisionData>.Enumerator enumerator9 = subject.Visions.GetEnumerator();
-            try {
-                while (enumerator9.MoveNext()) {
-                    KeyValuePair<int, Persistence.VisionData> current9 = enumerator9.Current;
-                    ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
-                    // A KeyValuePair is a struct, so no instance is passed for reference tracking.
-                    // The pair is framed as a length-prefixed sub-message like the class items.
-                    SubItemToken token5 = ProtoWriter.StartSubItem(null, writer);
-                    Write(current9, writer);
-                    ProtoWriter.EndSubItem(token5, writer);
-                }
-            }
-            finally {
-                enumerator9.Dispose();
+            foreach (KeyValuePair<int, Persistence.VisionData> pair in obj.Visions) {
+                ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
+                // A KeyValuePair is a struct, so no instance is passed for reference tracking.
+                // The pair is framed as a length-prefixed sub-message like the class items.
+                SubItemToken token = ProtoWriter.StartSubItem(null, writer);
+                Write(pair, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (subject.Markers != null) {
-            List<Persistence.GameProgressionData.ProgressionInfo.Marker>.Enumerator enumerator10 = subject.Markers.GetEnumerator();
-            try {
-                while (enumerator10.MoveNext()) {
-                    Persistence.GameProgressionData.ProgressionInfo.Marker current10 = enumerator10.Current;
-                    ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
-                    SubItemToken token6 = ProtoWriter.StartSubItem(current10, writer);
-                    Write(current10, writer);
-                    ProtoWriter.EndSubItem(token6, writer);
-                }
-            }
-            finally {
-                enumerator10.Dispose();
+        if (obj.Markers != null) {
+            foreach (Persistence.GameProgressionData.ProgressionInfo.Marker item in obj.Markers) {
+                ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (subject.extraPhotos != null) {
-            List<Persistence.GameProgressionData.ProgressionInfo.ExtraPhoto>.Enumerator enumerator11 = subject.extraPhotos.GetEnumerator();
-            try {
-                while (enumerator11.MoveNext()) {
-                    Persistence.GameProgressionData.ProgressionInfo.ExtraPhoto current11 = enumerator11.Current;
-                    ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
-                    SubItemToken token7 = ProtoWriter.StartSubItem(current11, writer);
-                    Write(current11, writer);
-                    ProtoWriter.EndSubItem(token7, writer);
-                }
-            }
-            finally {
-                enumerator11.Dispose();
+        if (obj.extraPhotos != null) {
+            foreach (Persistence.GameProgressionData.ProgressionInfo.ExtraPhoto item in obj.extraPhotos) {
+                ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
     }
