@@ -165,9 +165,8 @@
                                 var token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 // The existing nested object is passed in so that its fields are
                                 // merged. When the instance had none, Read creates one.
-                                var value2 = Read(progressionInfo, source);
+                                progressionInfo = Read(progressionInfo, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
-                                progressionInfo = value2;
                                 // Read always returns an instance, so this assignment happens for
                                 // every field 4 that is present.
                                 if (progressionInfo != null)
@@ -211,9 +210,8 @@
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.GameProgressionData(), source);
                     global::Persistence.GameProgressionData.AmbianceTimeLineInfo ambianceTimeLine = instance.AmbianceTimeLine;
                     var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    var value = Read(ambianceTimeLine, source);
+                    ambianceTimeLine = Read(ambianceTimeLine, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    ambianceTimeLine = value;
                     if (ambianceTimeLine != null)
                         instance.AmbianceTimeLine = ambianceTimeLine;
                 }
@@ -378,9 +376,8 @@
                                                                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
                                                                     global::Persistence.PlayerInventoryInfo.RevolverInfo revolverInfo = instance.revolverInfo;
                                                                     var token11 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                                                    var value11 = Read(revolverInfo, source);
+                                                                    revolverInfo = Read(revolverInfo, source);
                                                                     global::ProtoBuf.ProtoReader.EndSubItem(token11, source);
-                                                                    revolverInfo = value11;
                                                                     if (revolverInfo != null)
                                                                         instance.revolverInfo = revolverInfo;
                                                                 }
@@ -470,9 +467,8 @@
                                                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
                                                         global::Persistence.CombineData combineData = instance.combineData;
                                                         var token10 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                                        var value10 = Read(combineData, source);
+                                                        combineData = Read(combineData, source);
                                                         global::ProtoBuf.ProtoReader.EndSubItem(token10, source);
-                                                        combineData = value10;
                                                         if (combineData != null)
                                                             instance.combineData = combineData;
                                                     }
@@ -482,9 +478,8 @@
                                                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
                                                     global::Persistence.PlayerInventoryInfo.HammerInfo hammerInfo = instance.hammerInfo;
                                                     var token9 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                                    var value9 = Read(hammerInfo, source);
+                                                    hammerInfo = Read(hammerInfo, source);
                                                     global::ProtoBuf.ProtoReader.EndSubItem(token9, source);
-                                                    hammerInfo = value9;
                                                     if (hammerInfo != null)
                                                         instance.hammerInfo = hammerInfo;
                                                 }
@@ -494,9 +489,8 @@
                                                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
                                                 global::Persistence.PlayerInventoryInfo.CrowbarInfo crowbarInfo = instance.crowbarInfo;
                                                 var token8 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                                var value8 = Read(crowbarInfo, source);
+                                                crowbarInfo = Read(crowbarInfo, source);
                                                 global::ProtoBuf.ProtoReader.EndSubItem(token8, source);
-                                                crowbarInfo = value8;
                                                 if (crowbarInfo != null)
                                                     instance.crowbarInfo = crowbarInfo;
                                             }
@@ -506,9 +500,8 @@
                                                 global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
                                             global::Persistence.PlayerInventoryInfo.HatchetInfo hatchetInfo = instance.hatchetInfo;
                                             var token7 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                            var value7 = Read(hatchetInfo, source);
+                                            hatchetInfo = Read(hatchetInfo, source);
                                             global::ProtoBuf.ProtoReader.EndSubItem(token7, source);
-                                            hatchetInfo = value7;
                                             if (hatchetInfo != null)
                                                 instance.hatchetInfo = hatchetInfo;
                                         }
@@ -518,9 +511,8 @@
                                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
                                         global::Persistence.PlayerInventoryInfo.JournalInfo journalInfo = instance.journalInfo;
                                         var token6 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                        var value6 = Read(journalInfo, source);
+                                        journalInfo = Read(journalInfo, source);
                                         global::ProtoBuf.ProtoReader.EndSubItem(token6, source);
-                                        journalInfo = value6;
                                         if (journalInfo != null)
                                             instance.journalInfo = journalInfo;
                                     }
@@ -530,9 +522,8 @@
                                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
                                     global::Persistence.PlayerInventoryInfo.WorldMapInfo worldMapInfo = instance.worldMapInfo;
                                     var token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                    var value5 = Read(worldMapInfo, source);
+                                    worldMapInfo = Read(worldMapInfo, source);
                                     global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
-                                    worldMapInfo = value5;
                                     if (worldMapInfo != null)
                                         instance.worldMapInfo = worldMapInfo;
                                 }
@@ -542,9 +533,8 @@
                                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
                                 global::Persistence.PlayerInventoryInfo.PolaroidInfo polaroidInfo = instance.polaroidInfo;
                                 var token4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                var value4 = Read(polaroidInfo, source);
+                                polaroidInfo = Read(polaroidInfo, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token4, source);
-                                polaroidInfo = value4;
                                 if (polaroidInfo != null)
                                     instance.polaroidInfo = polaroidInfo;
                             }
@@ -554,9 +544,8 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
                             global::Persistence.PlayerInventoryInfo.FlareGunInfo flareGunInfo = instance.flareGunInfo;
                             var token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var value3 = Read(flareGunInfo, source);
+                            flareGunInfo = Read(flareGunInfo, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
-                            flareGunInfo = value3;
                             if (flareGunInfo != null)
                                 instance.flareGunInfo = flareGunInfo;
                         }
@@ -566,9 +555,8 @@
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
                         global::Persistence.PlayerInventoryInfo.RifleInfo rifleInfo = instance.rifleInfo;
                         var token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var value2 = Read(rifleInfo, source);
+                        rifleInfo = Read(rifleInfo, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
-                        rifleInfo = value2;
                         if (rifleInfo != null)
                             instance.rifleInfo = rifleInfo;
                     }
