@@ -134,9 +134,9 @@
             if (progressionInfo != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-                var token0 = global::ProtoBuf.ProtoWriter.StartSubItem(progressionInfo, dest);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(progressionInfo, dest);
                 Write(progressionInfo, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         /// <summary>
@@ -162,11 +162,11 @@
                                 if (instance == null)
                                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.GameProgressionData(), source);
                                 global::Persistence.GameProgressionData.ProgressionInfo progressionInfo = instance.progressionInfo;
-                                var token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 // The existing nested object is passed in so that its fields are
                                 // merged. When the instance had none, Read creates one.
                                 progressionInfo = Read(progressionInfo, source);
-                                global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 // Read always returns an instance, so this assignment happens for
                                 // every field 4 that is present.
                                 if (progressionInfo != null)
@@ -309,29 +309,29 @@
             }
             // A null array writes nothing, and so does an empty one. Both read back as "field
             // absent", which leaves the instance's existing value unchanged.
-            var arr = instance.InventoryShortcuts;
-            if (arr != null)
+            var inventoryShortcuts = instance.InventoryShortcuts;
+            if (inventoryShortcuts != null)
             {
                 // Shortcuts are written unpacked, one varint per header. The reader accepts this
                 // form as well as the packed form.
-                for (int i = 0; i < arr.Length; i++)
+                for (int i = 0; i < inventoryShortcuts.Length; i++)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteInt32(arr[i], dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(inventoryShortcuts[i], dest);
                 }
             }
             string[] inventoryShortcutsGUID = instance.inventoryShortcutsGUID;
             if (inventoryShortcutsGUID != null)
                 for (int i = 0; i < inventoryShortcutsGUID.Length; i++)
                 {
-                    string val = inventoryShortcutsGUID[i];
+                    string guid = inventoryShortcutsGUID[i];
                     // Null entries are skipped. The array read back is therefore shorter than the
                     // written one whenever it held nulls, and the positions after a null shift
                     // down by one.
-                    if (val is null)
+                    if (guid is null)
                         continue;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.ProtoWriter.WriteString(val, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(guid, dest);
                 }
             global::Persistence.PlayerInventoryInfo.RevolverInfo revolverInfo = instance.revolverInfo;
             if (revolverInfo != null)
@@ -417,7 +417,7 @@
                                                                 global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
                                                             int[] inventoryShortcuts = instance.InventoryShortcuts;
                                                             int[] val0;
-                                                            var items0 = new global::System.Collections.Generic.List<int>();
+                                                            var items = new global::System.Collections.Generic.List<int>();
                                                             // Field 11 is accepted in two encodings. A
                                                             // length-delimited (String wire type) field holds a
                                                             // packed run of varints. Any other wire type means
@@ -429,7 +429,7 @@
                                                                 // used up. An empty packed block adds no values, but
                                                                 // the array is still reallocated.
                                                                 while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
-                                                                    items0.Add(source.ReadInt32());
+                                                                    items.Add(source.ReadInt32());
                                                                 global::ProtoBuf.ProtoReader.EndSubItem(token12, source);
                                                             }
                                                             else
@@ -441,7 +441,7 @@
                                                                 int fieldNumber = source.FieldNumber;
                                                                 do
                                                                 {
-                                                                    items0.Add(source.ReadInt32());
+                                                                    items.Add(source.ReadInt32());
                                                                 }
                                                                 while (source.TryReadFieldHeader(fieldNumber));
                                                             }
@@ -453,10 +453,10 @@
                                                             // array. An existing array of 4 plus 6 values read
                                                             // gives a new array of 10, with the read values
                                                             // starting at index 4.
-                                                            inventoryShortcuts = new int[oldLength + items0.Count];
+                                                            inventoryShortcuts = new int[oldLength + items.Count];
                                                             if (oldLength != 0)
                                                                 val0.CopyTo(inventoryShortcuts, 0);
-                                                            items0.CopyTo(inventoryShortcuts, oldLength);
+                                                            items.CopyTo(inventoryShortcuts, oldLength);
                                                             val0 = inventoryShortcuts;
                                                             if (val0 != null)
                                                                 instance.InventoryShortcuts = val0;
