@@ -99,8 +99,8 @@
         {
             // Only the exact type is supported. A derived type would lose its extra fields, so it
             // is rejected with an exception instead.
-            if (((object)instance).GetType() != typeof(global::Persistence.GameProgressionData))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Persistence.GameProgressionData), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::Persistence.GameProgressionData))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Persistence.GameProgressionData), instance.GetType());
             global::Persistence.GameProgressionData.AmbianceTimeLineInfo ambianceTimeLine = instance.AmbianceTimeLine;
             if (ambianceTimeLine != null)
             {
@@ -225,8 +225,8 @@
         /// </summary>
         private static void Write(global::Persistence.PlayerInventoryInfo instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)instance).GetType() != typeof(global::Persistence.PlayerInventoryInfo))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Persistence.PlayerInventoryInfo), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::Persistence.PlayerInventoryInfo))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Persistence.PlayerInventoryInfo), instance.GetType());
             bool isAnorakEquiped = instance.IsAnorakEquiped;
             // A false value is never written, so reading cannot turn true back into false on an
             // instance that is reused.
@@ -579,8 +579,8 @@
         /// </summary>
         private static void Write(global::Persistence.ButtonPromptsData instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)instance).GetType() != typeof(global::Persistence.ButtonPromptsData))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Persistence.ButtonPromptsData), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::Persistence.ButtonPromptsData))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Persistence.ButtonPromptsData), instance.GetType());
             bool allPrompts = instance.allPrompts;
             // Fields 1 to 10 are written in ascending order, each as a single varint boolean.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
