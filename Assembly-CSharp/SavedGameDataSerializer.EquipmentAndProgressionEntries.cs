@@ -12,10 +12,10 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 	/// </summary>
 	private static PlayerInventoryInfo.JournalInfo Read(PlayerInventoryInfo.JournalInfo value, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -66,10 +66,10 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 
 	private static PlayerInventoryInfo.HatchetInfo Read(PlayerInventoryInfo.HatchetInfo value, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -111,10 +111,10 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 
 	private static PlayerInventoryInfo.CrowbarInfo Read(PlayerInventoryInfo.CrowbarInfo value, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -156,10 +156,10 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 
 	private static PlayerInventoryInfo.HammerInfo Read(PlayerInventoryInfo.HammerInfo value, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -214,10 +214,10 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 
 	private static CombineData Read(CombineData value, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -290,10 +290,10 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 
 	private static PlayerInventoryInfo.RevolverInfo Read(PlayerInventoryInfo.RevolverInfo value, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -348,10 +348,10 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 
 	private static SerializableBool Read(SerializableBool value, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -396,10 +396,10 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 
 	private static SerializableInt Read(SerializableInt value, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -450,10 +450,10 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 
 	private static GameProgressionData.ProgressionInfo.Quest Read(GameProgressionData.ProgressionInfo.Quest value, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -515,10 +515,10 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 
 	private static GameProgressionData.ProgressionInfo.Log Read(GameProgressionData.ProgressionInfo.Log value, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -584,10 +584,10 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 
 	private static GameProgressionData.ProgressionInfo.Case Read(GameProgressionData.ProgressionInfo.Case value, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -662,10 +662,10 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 
 	private static GameProgressionData.ProgressionInfo.Document Read(GameProgressionData.ProgressionInfo.Document value, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -732,10 +732,10 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 		// pair's key or value.
 		int key = value.Key;
 		VisionData visionData = value.Value;
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				key = source.ReadInt32();
@@ -787,10 +787,10 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 
 	private static GameProgressionData.ProgressionInfo.Marker Read(GameProgressionData.ProgressionInfo.Marker value, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -843,10 +843,10 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 
 	private static GameProgressionData.ProgressionInfo.ExtraPhoto Read(GameProgressionData.ProgressionInfo.ExtraPhoto value, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{

@@ -15,10 +15,10 @@ public sealed partial class SavedGameDataSerializer : TypeModel
     /// </summary>
     private static global::Persistence.SavedPrefsData Read(global::Persistence.SavedPrefsData instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                 {
@@ -252,10 +252,10 @@ public sealed partial class SavedGameDataSerializer : TypeModel
     /// </summary>
     private static global::Persistence.SavedFileHeader Read(global::Persistence.SavedFileHeader instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                 {
@@ -388,10 +388,10 @@ public sealed partial class SavedGameDataSerializer : TypeModel
     /// </summary>
     private static global::Persistence.SerializableLocation Read(global::Persistence.SerializableLocation instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                 {
@@ -480,10 +480,10 @@ public sealed partial class SavedGameDataSerializer : TypeModel
     /// </summary>
     private static global::Persistence.PlayerSurvivalStateInfo Read(global::Persistence.PlayerSurvivalStateInfo instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                 {
@@ -609,10 +609,10 @@ public sealed partial class SavedGameDataSerializer : TypeModel
     /// </summary>
     private static global::Persistence.ItemData Read(global::Persistence.ItemData instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                 {
@@ -812,10 +812,10 @@ public sealed partial class SavedGameDataSerializer : TypeModel
     /// </summary>
     private static global::Persistence.VehicleData Read(global::Persistence.VehicleData instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                 {

@@ -126,15 +126,15 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 	/// </summary>
 	private static ButtonPromptsData Read(ButtonPromptsData value, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
 			// Any field, known or not, first makes sure there is an instance to fill.
 			if (value == null)
 			{
 				ProtoReader.NoteObject(value = new ButtonPromptsData(), source);
 			}
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				value.allPrompts = source.ReadBoolean();
@@ -210,14 +210,14 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 
 	private static AchievementData Read(AchievementData value, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
 			if (value == null)
 			{
 				ProtoReader.NoteObject(value = new AchievementData(), source);
 			}
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				value.UsedVehicle = source.ReadBoolean();
@@ -329,10 +329,10 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 	{
 		string key = value.Key ?? "";
 		T value2 = value.Value;
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				key = source.ReadString();
@@ -376,14 +376,14 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 
 	private static SerializableVector3 Read(SerializableVector3 value, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
 			if (value == null)
 			{
 				ProtoReader.NoteObject(value = new SerializableVector3(), source);
 			}
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				value.x = source.ReadSingle();
@@ -438,14 +438,14 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 
 	private static SerializableQuaternion Read(SerializableQuaternion value, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
 			if (value == null)
 			{
 				ProtoReader.NoteObject(value = new SerializableQuaternion(), source);
 			}
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				value.x = source.ReadSingle();
@@ -532,10 +532,10 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 	{
 		string key = value.Key;
 		T[] array = value.Value;
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				key = source.ReadString();
@@ -585,14 +585,14 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 
 	private static GameProgressionData.AmbianceTimeLineInfo Read(GameProgressionData.AmbianceTimeLineInfo value, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
 			if (value == null)
 			{
 				ProtoReader.NoteObject(value = new GameProgressionData.AmbianceTimeLineInfo(), source);
 			}
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				value.CurrentStep = source.ReadInt32();
@@ -638,14 +638,14 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 
 	private static VisionData Read(VisionData value, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
 			if (value == null)
 			{
 				ProtoReader.NoteObject(value = new VisionData(), source);
 			}
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				value.IsComplete = source.ReadBoolean();

@@ -214,9 +214,9 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
     }
     static private global::Persistence.SavedGameData Read(global::Persistence.SavedGameData value, ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0) {
-            switch(num){
+        int field;
+        while((field = source.ReadFieldHeader()) > 0) {
+            switch(field){
             case 1: { // .Header/ProtoMember=1;
                 // The object is created lazily on the first field seen and registered with
                 // NoteObject so the reader can track it; every case repeats this because any field
@@ -254,7 +254,7 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
                 global::System.Collections.Generic.List<global::Persistence.ItemData> lst = value.ItemData;
                 global::System.Collections.Generic.List<global::Persistence.ItemData> old = lst;
                 if(lst==null) lst = new List<global::Persistence.ItemData>();
-                int field = source.FieldNumber;
+                int fieldNumber = source.FieldNumber;
                 // Repeated fields arrive as one field header per element; the loop keeps reading
                 // while the next header carries the same field number, so consecutive items are
                 // added in one pass and a later, separate run of field 4 appends to the same list.
@@ -265,7 +265,7 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
                     global::Persistence.ItemData item = Read((global::Persistence.ItemData)null, source);
                     ProtoReader.EndSubItem(token, source);
                     lst.Add(item);
-                } while(source.TryReadFieldHeader(field));;
+                } while(source.TryReadFieldHeader(fieldNumber));;
                 // When the list was newly created here, old becomes that list so it is stored on
                 // the object; when the existing list was appended to in place, old becomes null
                 // and no assignment is made, since the object already holds it.
@@ -313,10 +313,10 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
                 // header, or a single length-delimited block holding packed varints. The writer
                 // always emits the unpacked form, but the reader must accept either.
                 if(source.WireType != WireType.String) {
-                    int field = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do {
                         lst.Add(source.ReadInt32());
-                    } while(source.TryReadFieldHeader(field));
+                    } while(source.TryReadFieldHeader(fieldNumber));
                 } else {
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     // Inside a packed block, values are read until the block's length is used up;
@@ -334,10 +334,10 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
                 global::System.Collections.Generic.List<string> lst = value.PlayedOnceVoiceOvers;
                 global::System.Collections.Generic.List<string> old = lst;
                 if(lst==null) lst = new List<global::System.String>();
-                int field = source.FieldNumber;
+                int fieldNumber = source.FieldNumber;
                 do {
                     lst.Add(source.ReadString());
-                } while(source.TryReadFieldHeader(field));;
+                } while(source.TryReadFieldHeader(fieldNumber));;
                 old = (object)old == (object)lst ? null : lst;
                 if(old!=null) value.PlayedOnceVoiceOvers = old;; // .PlayedOnceVoiceOvers/ProtoMember=10;
                 continue;}
@@ -362,10 +362,10 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
                 global::System.Collections.Generic.List<string> lst = value.SeenRegion;
                 global::System.Collections.Generic.List<string> old = lst;
                 if(lst==null) lst = new List<global::System.String>();
-                int field = source.FieldNumber;
+                int fieldNumber = source.FieldNumber;
                 do {
                     lst.Add(source.ReadString());
-                } while(source.TryReadFieldHeader(field));;
+                } while(source.TryReadFieldHeader(fieldNumber));;
                 old = (object)old == (object)lst ? null : lst;
                 if(old!=null) value.SeenRegion = old;; // .SeenRegion/ProtoMember=13;
                 continue;}
@@ -422,9 +422,9 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
     }
     static private global::Persistence.BufferDictionnary Read(global::Persistence.BufferDictionnary value, ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0) {
-            switch(num){
+        int field;
+        while((field = source.ReadFieldHeader()) > 0) {
+            switch(field){
             case 1: { // .Data/ProtoMember=1;
                 if(((object)value)==null){ value = new global::Persistence.BufferDictionnary(); ProtoReader.NoteObject(value, source); }
                 global::System.Collections.Generic.Dictionary<string,byte[]> lst = value.Data;
@@ -432,13 +432,13 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
                 // As with lists, an existing dictionary is filled in place and only a newly
                 // created one is assigned back.
                 if(lst==null) lst = new Dictionary<global::System.String,global::System.Byte[]>();
-                int field = source.FieldNumber;
+                int fieldNumber = source.FieldNumber;
                 do {
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     global::System.Collections.Generic.KeyValuePair<global::System.String, global::System.Byte[]> item = Read(default(global::System.Collections.Generic.KeyValuePair<global::System.String, global::System.Byte[]>), source);
                     ProtoReader.EndSubItem(token, source);
                     ((ICollection<global::System.Collections.Generic.KeyValuePair<global::System.String, global::System.Byte[]>>)lst).Add(item);
-                } while(source.TryReadFieldHeader(field));;
+                } while(source.TryReadFieldHeader(fieldNumber));;
                 old = (object)old == (object)lst ? null : lst;
                 if(old!=null) value.Data = old;; // .Data/ProtoMember=1;
                 continue;}
