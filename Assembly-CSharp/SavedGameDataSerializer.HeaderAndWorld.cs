@@ -22,20 +22,20 @@ public sealed partial class SavedGameDataSerializer : TypeModel
             {
                 case 1:
                 {
-                    global::System.Collections.Generic.Dictionary<string, bool> dictionary;
+                    global::System.Collections.Generic.Dictionary<string, bool> bools;
                     if (instance == null)
                     {
                         instance = new global::Persistence.SavedPrefsData();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    // The existing map is filled in place when there is one. dictionary2 keeps the
-                    // original reference so the code can tell afterwards whether a new map was
+                    // The existing map is filled in place when there is one. original keeps the
+                    // reference held on entry, so the code can tell afterwards whether a new map was
                     // created.
-                    dictionary = instance.Bools;
-                    global::System.Collections.Generic.Dictionary<string, bool> dictionary2 = dictionary;
-                    if (dictionary == null)
+                    bools = instance.Bools;
+                    global::System.Collections.Generic.Dictionary<string, bool> original = bools;
+                    if (bools == null)
                     {
-                        dictionary = new global::System.Collections.Generic.Dictionary<string, bool>();
+                        bools = new global::System.Collections.Generic.Dictionary<string, bool>();
                     }
                     // Entries of one map normally come as consecutive fields with the same number.
                     // The do/while takes the first entry, then keeps reading as long as the next
@@ -44,125 +44,121 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                     int fieldNumber = source.FieldNumber;
                     do
                     {
-                        global::System.Collections.Generic.KeyValuePair<string, bool> keyValuePair = default(global::System.Collections.Generic.KeyValuePair<string, bool>);
                         // Start/EndSubItem bound the entry's length-delimited payload. The pair
                         // reader cannot run past its own entry, and any leftover bytes inside the
                         // entry are consumed when the sub-item ends.
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        global::System.Collections.Generic.KeyValuePair<string, bool> item = SavedGameDataSerializer.Read(keyValuePair, source);
+                        global::System.Collections.Generic.KeyValuePair<string, bool> pair = SavedGameDataSerializer.Read(default(global::System.Collections.Generic.KeyValuePair<string, bool>), source);
                         ProtoReader.EndSubItem(token, source);
-                        ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string, bool>>)dictionary).Add(item);
+                        ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string, bool>>)bools).Add(pair);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     // If the map was filled in place, nothing needs to be reassigned. Only a newly
                     // created map is stored back on the instance. For example, with Bools null on
                     // entry, the new map is assigned; with Bools already set, the property is left
                     // alone.
-                    dictionary2 = ((dictionary2 == dictionary) ? null : dictionary);
-                    if (dictionary2 != null)
+                    original = ((original == bools) ? null : bools);
+                    if (original != null)
                     {
-                        instance.Bools = dictionary2;
+                        instance.Bools = original;
                     }
                     break;
                 }
                 case 2:
                 {
-                    global::System.Collections.Generic.Dictionary<string, int> dictionary3;
+                    global::System.Collections.Generic.Dictionary<string, int> ints;
                     if (instance == null)
                     {
                         instance = new global::Persistence.SavedPrefsData();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    dictionary3 = instance.Ints;
-                    global::System.Collections.Generic.Dictionary<string, int> dictionary4 = dictionary3;
-                    if (dictionary3 == null)
+                    ints = instance.Ints;
+                    global::System.Collections.Generic.Dictionary<string, int> original = ints;
+                    if (ints == null)
                     {
-                        dictionary3 = new global::System.Collections.Generic.Dictionary<string, int>();
+                        ints = new global::System.Collections.Generic.Dictionary<string, int>();
                     }
                     // This is the same consecutive-entry loop as the bool map. A repeated key
                     // throws in the same way.
                     int fieldNumber = source.FieldNumber;
                     do
                     {
-                        global::System.Collections.Generic.KeyValuePair<string, int> keyValuePair = default(global::System.Collections.Generic.KeyValuePair<string, int>);
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        global::System.Collections.Generic.KeyValuePair<string, int> item2 = SavedGameDataSerializer.Read(keyValuePair, source);
+                        global::System.Collections.Generic.KeyValuePair<string, int> pair = SavedGameDataSerializer.Read(default(global::System.Collections.Generic.KeyValuePair<string, int>), source);
                         ProtoReader.EndSubItem(token, source);
-                        ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string, int>>)dictionary3).Add(item2);
+                        ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string, int>>)ints).Add(pair);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     // A new map is assigned only when Ints was null on entry. Otherwise the
                     // existing map was extended in place.
-                    dictionary4 = ((dictionary4 == dictionary3) ? null : dictionary3);
-                    if (dictionary4 != null)
+                    original = ((original == ints) ? null : ints);
+                    if (original != null)
                     {
-                        instance.Ints = dictionary4;
+                        instance.Ints = original;
                     }
                     break;
                 }
                 case 3:
                 {
-                    global::System.Collections.Generic.Dictionary<string, float> dictionary5;
+                    global::System.Collections.Generic.Dictionary<string, float> floats;
                     if (instance == null)
                     {
                         instance = new global::Persistence.SavedPrefsData();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    dictionary5 = instance.Floats;
-                    global::System.Collections.Generic.Dictionary<string, float> dictionary6 = dictionary5;
-                    if (dictionary5 == null)
+                    floats = instance.Floats;
+                    global::System.Collections.Generic.Dictionary<string, float> original = floats;
+                    if (floats == null)
                     {
-                        dictionary5 = new global::System.Collections.Generic.Dictionary<string, float>();
+                        floats = new global::System.Collections.Generic.Dictionary<string, float>();
                     }
                     int fieldNumber = source.FieldNumber;
                     do
                     {
-                        global::System.Collections.Generic.KeyValuePair<string, float> keyValuePair = default(global::System.Collections.Generic.KeyValuePair<string, float>);
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        global::System.Collections.Generic.KeyValuePair<string, float> item3 = SavedGameDataSerializer.Read(keyValuePair, source);
+                        global::System.Collections.Generic.KeyValuePair<string, float> pair = SavedGameDataSerializer.Read(default(global::System.Collections.Generic.KeyValuePair<string, float>), source);
                         ProtoReader.EndSubItem(token, source);
-                        ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string, float>>)dictionary5).Add(item3);
+                        ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string, float>>)floats).Add(pair);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     // The Floats map follows the same rule: it is assigned only when it was
                     // freshly created.
-                    dictionary6 = ((dictionary6 == dictionary5) ? null : dictionary5);
-                    if (dictionary6 != null)
+                    original = ((original == floats) ? null : floats);
+                    if (original != null)
                     {
-                        instance.Floats = dictionary6;
+                        instance.Floats = original;
                     }
                     break;
                 }
                 case 4:
                 {
-                    global::System.Collections.Generic.Dictionary<string, string> dictionary7;
+                    global::System.Collections.Generic.Dictionary<string, string> strings;
                     if (instance == null)
                     {
                         instance = new global::Persistence.SavedPrefsData();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    dictionary7 = instance.Strings;
-                    global::System.Collections.Generic.Dictionary<string, string> dictionary8 = dictionary7;
-                    if (dictionary7 == null)
+                    strings = instance.Strings;
+                    global::System.Collections.Generic.Dictionary<string, string> original = strings;
+                    if (strings == null)
                     {
-                        dictionary7 = new global::System.Collections.Generic.Dictionary<string, string>();
+                        strings = new global::System.Collections.Generic.Dictionary<string, string>();
                     }
                     int fieldNumber = source.FieldNumber;
                     do
                     {
-                        global::System.Collections.Generic.KeyValuePair<string, string> keyValuePair = default(global::System.Collections.Generic.KeyValuePair<string, string>);
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        global::System.Collections.Generic.KeyValuePair<string, string> item4 = SavedGameDataSerializer.Read(keyValuePair, source);
+                        global::System.Collections.Generic.KeyValuePair<string, string> pair = SavedGameDataSerializer.Read(default(global::System.Collections.Generic.KeyValuePair<string, string>), source);
                         ProtoReader.EndSubItem(token, source);
-                        ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string, string>>)dictionary7).Add(item4);
+                        ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string, string>>)strings).Add(pair);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     // The Strings map follows the same rule: it is assigned only when it was
                     // freshly created.
-                    dictionary8 = ((dictionary8 == dictionary7) ? null : dictionary7);
-                    if (dictionary8 != null)
+                    original = ((original == strings) ? null : strings);
+                    if (original != null)
                     {
-                        instance.Strings = dictionary8;
+                        instance.Strings = original;
                     }
                     break;
                 }
