@@ -198,17 +198,12 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 		{
 			return;
 		}
-		List<string> list = combineKnownRecipes;
-		using (List<string>.Enumerator enumerator = list.GetEnumerator())
+		foreach (string item in combineKnownRecipes)
 		{
-			while (enumerator.MoveNext())
-			{
-				string text = enumerator.Current;
-				// Each recipe is a separate field-1 entry: header (1 << 3) | 2 = 0x0A, then the
-				// length and UTF-8 bytes. For example, "ab" becomes 0A 02 61 62.
-				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-				ProtoWriter.WriteString(text, dest);
-			}
+			// Each recipe is a separate field-1 entry: header (1 << 3) | 2 = 0x0A, then the
+			// length and UTF-8 bytes. For example, "ab" becomes 0A 02 61 62.
+			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+			ProtoWriter.WriteString(item, dest);
 		}
 	}
 
@@ -228,7 +223,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 				// The existing list is filled in place, so reading into a CombineData that already
 				// holds recipes appends to them rather than replacing them. Duplicates are kept.
 				List<string> list = value.combineKnownRecipes;
-				List<string> list2 = list;
+				List<string> original = list;
 				if (list == null)
 				{
 					list = new List<string>();
@@ -242,12 +237,12 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 					list.Add(source.ReadString());
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
-				// list2 is non-null only when a new list was created here. An existing list was
+				// original is non-null only when a new list was created here. An existing list was
 				// already changed in place and needs no reassignment.
-				list2 = ((list2 == list) ? null : list);
-				if (list2 != null)
+				original = ((original == list) ? null : list);
+				if (original != null)
 				{
-					value.combineKnownRecipes = list2;
+					value.combineKnownRecipes = original;
 				}
 				continue;
 			}
