@@ -380,10 +380,10 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 		}
 		// This uses the same scheme as SerializableBool. Null is an absent field, and 0 is still
 		// written as 0x08 0x00.
-		int? num = value.Value;
-		if (num.HasValue)
+		int? intValue = value.Value;
+		if (intValue.HasValue)
 		{
-			int valueOrDefault = num.GetValueOrDefault();
+			int valueOrDefault = intValue.GetValueOrDefault();
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(valueOrDefault, dest);
 		}
@@ -402,8 +402,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 				{
 					ProtoReader.NoteObject(value = new SerializableInt(), source);
 				}
-				int? num2 = source.ReadInt32();
-				value.Value = num2;
+				value.Value = source.ReadInt32();
 				continue;
 			}
 			}
