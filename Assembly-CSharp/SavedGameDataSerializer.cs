@@ -199,7 +199,7 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
         { // .FixVersion/ProtoMember=15;
             global::System.Int32 tmp = value.FixVersion;
             // Zero is omitted the same way; a save with FixVersion 0 contains no field 15.
-            if (tmp!=((global::System.Int32)0)) {
+            if (tmp!=0) {
                 ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp, dest);
             }
@@ -269,7 +269,7 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
                 // When the list was newly created here, old becomes that list so it is stored on
                 // the object; when the existing list was appended to in place, old becomes null
                 // and no assignment is made, since the object already holds it.
-                old = (object)old == (object)lst ? null : lst;
+                old = old == lst ? null : lst;
                 if(old!=null) value.ItemData = old;; // .ItemData/ProtoMember=4;
                 continue;}
             case 5: { // .VehicleData/ProtoMember=5;
@@ -326,7 +326,7 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
                     }
                     ProtoReader.EndSubItem(token, source);
                 }
-                old = (object)old == (object)lst ? null : lst;
+                old = old == lst ? null : lst;
                 if(old!=null) value.UnlockedTypes = old;; // .UnlockedTypes/ProtoMember=9;
                 continue;}
             case 10: { // .PlayedOnceVoiceOvers/ProtoMember=10;
@@ -338,7 +338,7 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
                 do {
                     lst.Add(source.ReadString());
                 } while(source.TryReadFieldHeader(fieldNumber));;
-                old = (object)old == (object)lst ? null : lst;
+                old = old == lst ? null : lst;
                 if(old!=null) value.PlayedOnceVoiceOvers = old;; // .PlayedOnceVoiceOvers/ProtoMember=10;
                 continue;}
             case 11: { // .ButtonPromptsData/ProtoMember=11;
@@ -366,25 +366,22 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
                 do {
                     lst.Add(source.ReadString());
                 } while(source.TryReadFieldHeader(fieldNumber));;
-                old = (object)old == (object)lst ? null : lst;
+                old = old == lst ? null : lst;
                 if(old!=null) value.SeenRegion = old;; // .SeenRegion/ProtoMember=13;
                 continue;}
             case 14: { // .IsPostEarlyAccess/ProtoMember=14;
                 if(((object)value)==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
                 // Scalars are assigned directly, and if the field appears twice the last value
                 // wins.
-                bool obj = source.ReadBoolean();
-                value.IsPostEarlyAccess = obj; // .IsPostEarlyAccess/ProtoMember=14;
+                value.IsPostEarlyAccess = source.ReadBoolean(); // .IsPostEarlyAccess/ProtoMember=14;
                 continue;}
             case 15: { // .FixVersion/ProtoMember=15;
                 if(((object)value)==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
-                int obj = source.ReadInt32();
-                value.FixVersion = obj; // .FixVersion/ProtoMember=15;
+                value.FixVersion = source.ReadInt32(); // .FixVersion/ProtoMember=15;
                 continue;}
             case 16: { // .HasKickstarterPaintjob/ProtoMember=16;
                 if(((object)value)==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
-                bool obj = source.ReadBoolean();
-                value.HasKickstarterPaintjob = obj; // .HasKickstarterPaintjob/ProtoMember=16;
+                value.HasKickstarterPaintjob = source.ReadBoolean(); // .HasKickstarterPaintjob/ProtoMember=16;
                 continue;}
             // Unknown field numbers are skipped instead of failing, which lets older readers load
             // data written with newer fields.
@@ -439,7 +436,7 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
                     ProtoReader.EndSubItem(token, source);
                     ((ICollection<global::System.Collections.Generic.KeyValuePair<global::System.String, global::System.Byte[]>>)lst).Add(item);
                 } while(source.TryReadFieldHeader(fieldNumber));;
-                old = (object)old == (object)lst ? null : lst;
+                old = old == lst ? null : lst;
                 if(old!=null) value.Data = old;; // .Data/ProtoMember=1;
                 continue;}
             default:
