@@ -1,14 +1,9 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-using System;
-using System.Collections.Generic;
-using System.Runtime.CompilerServices;
-using System.Security;
 
 #pragma warning disable 1591, 0612, 618
 public sealed partial class SavedGameDataSerializer : TypeModel
 {
-#pragma warning disable CS1591
     /// <summary>
     /// Reads SavedPrefsData, whose fields 1–4 are string-keyed maps of bool, int, float and string.
     /// Each map entry arrives as its own length-delimited sub-message holding one key/value pair.
@@ -993,6 +988,5 @@ public sealed partial class SavedGameDataSerializer : TypeModel
             }
         }
     }
-#pragma warning restore CS1591
 }
 #pragma warning restore 1591, 0612, 618

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
-using ProtoBuf.Meta;
 using Persistence;
 
 public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.TypeModel {
