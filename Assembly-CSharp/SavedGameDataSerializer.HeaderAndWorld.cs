@@ -397,13 +397,11 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     global::Persistence.SerializableVector3 position2 = SavedGameDataSerializer.Read(position, source);
                     ProtoReader.EndSubItem(token, source);
-                    global::Persistence.SerializableVector3 position4;
-                    global::Persistence.SerializableVector3 position3 = (position4 = position2);
                     // The property is only set when the nested read produced an object. A null
                     // result never clears the existing Position.
-                    if (position4 != null)
+                    if (position2 != null)
                     {
-                        instance.Position = position3;
+                        instance.Position = position2;
                     }
                     break;
                 }
@@ -418,11 +416,9 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     global::Persistence.SerializableQuaternion rotation2 = SavedGameDataSerializer.Read(rotation, source);
                     ProtoReader.EndSubItem(token, source);
-                    global::Persistence.SerializableQuaternion rotation4;
-                    global::Persistence.SerializableQuaternion rotation3 = (rotation4 = rotation2);
-                    if (rotation4 != null)
+                    if (rotation2 != null)
                     {
-                        instance.Rotation = rotation3;
+                        instance.Rotation = rotation2;
                     }
                     break;
                 }
@@ -563,22 +559,22 @@ public sealed partial class SavedGameDataSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(stackCount, dest);
         }
-        global::Persistence.SerializableVector3 serializableVector = instance.position;
+        global::Persistence.SerializableVector3 position = instance.position;
         // Position and rotation are nested messages. A null one is simply absent, and reading
         // leaves the target's current value in place.
-        if (serializableVector != null)
+        if (position != null)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem(serializableVector, dest);
-            SavedGameDataSerializer.Write(serializableVector, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(position, dest);
+            SavedGameDataSerializer.Write(position, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
-        global::Persistence.SerializableQuaternion serializableQuaternion = instance.rotation;
-        if (serializableQuaternion != null)
+        global::Persistence.SerializableQuaternion rotation = instance.rotation;
+        if (rotation != null)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem(serializableQuaternion, dest);
-            SavedGameDataSerializer.Write(serializableQuaternion, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(rotation, dest);
+            SavedGameDataSerializer.Write(rotation, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
         bool isNewInInventory = instance.isNewInInventory;
@@ -662,15 +658,13 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                     }
                     // The existing position is passed in so the nested reader can update it. It is
                     // only replaced when the result is non-null.
-                    global::Persistence.SerializableVector3 serializableVector = instance.position;
+                    global::Persistence.SerializableVector3 position = instance.position;
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    global::Persistence.SerializableVector3 serializableVector2 = SavedGameDataSerializer.Read(serializableVector, source);
+                    global::Persistence.SerializableVector3 position2 = SavedGameDataSerializer.Read(position, source);
                     ProtoReader.EndSubItem(token, source);
-                    global::Persistence.SerializableVector3 serializableVector4;
-                    global::Persistence.SerializableVector3 serializableVector3 = (serializableVector4 = serializableVector2);
-                    if (serializableVector4 != null)
+                    if (position2 != null)
                     {
-                        instance.position = serializableVector3;
+                        instance.position = position2;
                     }
                     break;
                 }
@@ -681,15 +675,13 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                         instance = new global::Persistence.ItemData();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    global::Persistence.SerializableQuaternion serializableQuaternion = instance.rotation;
+                    global::Persistence.SerializableQuaternion rotation = instance.rotation;
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    global::Persistence.SerializableQuaternion serializableQuaternion2 = SavedGameDataSerializer.Read(serializableQuaternion, source);
+                    global::Persistence.SerializableQuaternion rotation2 = SavedGameDataSerializer.Read(rotation, source);
                     ProtoReader.EndSubItem(token, source);
-                    global::Persistence.SerializableQuaternion serializableQuaternion4;
-                    global::Persistence.SerializableQuaternion serializableQuaternion3 = (serializableQuaternion4 = serializableQuaternion2);
-                    if (serializableQuaternion4 != null)
+                    if (rotation2 != null)
                     {
-                        instance.rotation = serializableQuaternion3;
+                        instance.rotation = rotation2;
                     }
                     break;
                 }
@@ -819,11 +811,9 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     global::Persistence.SerializableLocation sledLocation2 = SavedGameDataSerializer.Read(sledLocation, source);
                     ProtoReader.EndSubItem(token, source);
-                    global::Persistence.SerializableLocation sledLocation4;
-                    global::Persistence.SerializableLocation sledLocation3 = (sledLocation4 = sledLocation2);
-                    if (sledLocation4 != null)
+                    if (sledLocation2 != null)
                     {
-                        instance.SledLocation = sledLocation3;
+                        instance.SledLocation = sledLocation2;
                     }
                     break;
                 }
@@ -840,11 +830,9 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     global::Persistence.SerializableLocation pickupLocation2 = SavedGameDataSerializer.Read(pickupLocation, source);
                     ProtoReader.EndSubItem(token, source);
-                    global::Persistence.SerializableLocation pickupLocation4;
-                    global::Persistence.SerializableLocation pickupLocation3 = (pickupLocation4 = pickupLocation2);
-                    if (pickupLocation4 != null)
+                    if (pickupLocation2 != null)
                     {
-                        instance.PickupLocation = pickupLocation3;
+                        instance.PickupLocation = pickupLocation2;
                     }
                     break;
                 }
