@@ -938,7 +938,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
         {
             // Entries come out in the dictionary's enumeration order. Output bytes are therefore
             // not guaranteed to match across runs for equal content.
-            foreach (global::System.Collections.Generic.KeyValuePair<string, global::Persistence.SerializableBool[]> item in boolDictionary)
+            foreach (global::System.Collections.Generic.KeyValuePair<string, global::Persistence.SerializableBool[]> pair in boolDictionary)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 // A null object is passed to StartSubItem because the entry is a KeyValuePair
@@ -946,7 +946,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                 SubItemToken token = ProtoWriter.StartSubItem(null, dest);
                 // The pair writer handles the key and the array value inside the frame opened
                 // above.
-                SavedGameDataSerializer.Write(item, dest);
+                SavedGameDataSerializer.Write(pair, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -954,11 +954,11 @@ public sealed partial class SavedGameDataSerializer : TypeModel
         global::System.Collections.Generic.Dictionary<string, global::Persistence.SerializableInt[]> intDictionary = instance.intDictionary;
         if (intDictionary != null)
         {
-            foreach (global::System.Collections.Generic.KeyValuePair<string, global::Persistence.SerializableInt[]> item2 in intDictionary)
+            foreach (global::System.Collections.Generic.KeyValuePair<string, global::Persistence.SerializableInt[]> pair in intDictionary)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                 SubItemToken token = ProtoWriter.StartSubItem(null, dest);
-                SavedGameDataSerializer.Write(item2, dest);
+                SavedGameDataSerializer.Write(pair, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -967,11 +967,11 @@ public sealed partial class SavedGameDataSerializer : TypeModel
         global::System.Collections.Generic.Dictionary<string, global::Persistence.SerializableLocation[]> locationDictionary = instance.locationDictionary;
         if (locationDictionary != null)
         {
-            foreach (global::System.Collections.Generic.KeyValuePair<string, global::Persistence.SerializableLocation[]> item3 in locationDictionary)
+            foreach (global::System.Collections.Generic.KeyValuePair<string, global::Persistence.SerializableLocation[]> pair in locationDictionary)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
                 SubItemToken token = ProtoWriter.StartSubItem(null, dest);
-                SavedGameDataSerializer.Write(item3, dest);
+                SavedGameDataSerializer.Write(pair, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
