@@ -735,9 +735,8 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 				break;
 			case 2:
 			{
-				VisionData value2 = visionData;
 				SubItemToken token = ProtoReader.StartSubItem(source);
-				VisionData visionData2 = Read(value2, source);
+				VisionData visionData2 = Read(visionData, source);
 				ProtoReader.EndSubItem(token, source);
 				// A null result from the nested read leaves the earlier value in place.
 				if (visionData2 != null)
