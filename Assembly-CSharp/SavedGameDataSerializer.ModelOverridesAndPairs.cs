@@ -328,7 +328,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 	private static KeyValuePair<string, T> ReadPair<T>(KeyValuePair<string, T> value, ProtoReader source, Func<T, ProtoReader, T> readValue)
 	{
 		string key = value.Key ?? "";
-		T value2 = value.Value;
+		T pairValue = value.Value;
 		int field;
 		while ((field = source.ReadFieldHeader()) > 0)
 		{
@@ -338,14 +338,14 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 				key = source.ReadString();
 				break;
 			case 2:
-				value2 = readValue(value2, source);
+				pairValue = readValue(pairValue, source);
 				break;
 			default:
 				source.SkipField();
 				break;
 			}
 		}
-		return new KeyValuePair<string, T>(key, value2);
+		return new KeyValuePair<string, T>(key, pairValue);
 	}
 
 	private static void Write(SerializableVector3 value, ProtoWriter dest)
