@@ -59,8 +59,8 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
     {
         // Only the exact type is written; a derived type would carry fields this writer does not
         // know, so it is rejected with an exception rather than silently truncated.
-        if(((object)value).GetType()!=typeof(global::Persistence.SavedGameData)){
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Persistence.SavedGameData), ((object)value).GetType());
+        if(value.GetType()!=typeof(global::Persistence.SavedGameData)){
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Persistence.SavedGameData), value.GetType());
         }
         { // .Header/ProtoMember=1;
             global::Persistence.SavedFileHeader tmp = value.Header;
@@ -220,7 +220,7 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
                 // The object is created lazily on the first field seen and registered with
                 // NoteObject so the reader can track it; every case repeats this because any field
                 // may come first.
-                if(((object)value)==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
+                if(value==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
                 global::Persistence.SavedFileHeader tmp = value.Header;
                 SubItemToken token = ProtoReader.StartSubItem(source);
                 // Passing the current Header lets the nested reader merge into it instead of
@@ -233,7 +233,7 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
                 if(obj!=null) value.Header = obj;; // .Header/ProtoMember=1;
                 continue;}
             case 2: { // .PlayerLocation/ProtoMember=2;
-                if(((object)value)==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
+                if(value==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
                 global::Persistence.SerializableLocation tmp = value.PlayerLocation;
                 SubItemToken token = ProtoReader.StartSubItem(source);
                 SerializableLocation obj = Read(tmp, source);
@@ -241,7 +241,7 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
                 if(obj!=null) value.PlayerLocation = obj;; // .PlayerLocation/ProtoMember=2;
                 continue;}
             case 3: { // .PlayerSurvivalStateInfo/ProtoMember=3;
-                if(((object)value)==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
+                if(value==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
                 global::Persistence.PlayerSurvivalStateInfo tmp = value.PlayerSurvivalStateInfo;
                 SubItemToken token = ProtoReader.StartSubItem(source);
                 PlayerSurvivalStateInfo obj = Read(tmp, source);
@@ -249,7 +249,7 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
                 if(obj!=null) value.PlayerSurvivalStateInfo = obj;; // .PlayerSurvivalStateInfo/ProtoMember=3;
                 continue;}
             case 4: { // .ItemData/ProtoMember=4;
-                if(((object)value)==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
+                if(value==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
                 global::System.Collections.Generic.List<global::Persistence.ItemData> lst = value.ItemData;
                 global::System.Collections.Generic.List<global::Persistence.ItemData> old = lst;
                 if(lst==null) lst = new List<global::Persistence.ItemData>();
@@ -272,7 +272,7 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
                 if(old!=null) value.ItemData = old;; // .ItemData/ProtoMember=4;
                 continue;}
             case 5: { // .VehicleData/ProtoMember=5;
-                if(((object)value)==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
+                if(value==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
                 global::Persistence.VehicleData tmp = value.VehicleData;
                 SubItemToken token = ProtoReader.StartSubItem(source);
                 VehicleData obj = Read(tmp, source);
@@ -280,7 +280,7 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
                 if(obj!=null) value.VehicleData = obj;; // .VehicleData/ProtoMember=5;
                 continue;}
             case 6: { // .SceneData/ProtoMember=6;
-                if(((object)value)==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
+                if(value==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
                 global::Persistence.SceneObjectSerializerData tmp = value.SceneData;
                 SubItemToken token = ProtoReader.StartSubItem(source);
                 SceneObjectSerializerData obj = Read(tmp, source);
@@ -288,7 +288,7 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
                 if(obj!=null) value.SceneData = obj;; // .SceneData/ProtoMember=6;
                 continue;}
             case 7: { // .GameProgressionData/ProtoMember=7;
-                if(((object)value)==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
+                if(value==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
                 global::Persistence.GameProgressionData tmp = value.GameProgressionData;
                 SubItemToken token = ProtoReader.StartSubItem(source);
                 GameProgressionData obj = Read(tmp, source);
@@ -296,7 +296,7 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
                 if(obj!=null) value.GameProgressionData = obj;; // .GameProgressionData/ProtoMember=7;
                 continue;}
             case 8: { // .InventoryInfo/ProtoMember=8;
-                if(((object)value)==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
+                if(value==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
                 global::Persistence.PlayerInventoryInfo tmp = value.InventoryInfo;
                 SubItemToken token = ProtoReader.StartSubItem(source);
                 PlayerInventoryInfo obj = Read(tmp, source);
@@ -304,7 +304,7 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
                 if(obj!=null) value.InventoryInfo = obj;; // .InventoryInfo/ProtoMember=8;
                 continue;}
             case 9: { // .UnlockedTypes/ProtoMember=9;
-                if(((object)value)==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
+                if(value==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
                 global::System.Collections.Generic.List<int> lst = value.UnlockedTypes;
                 global::System.Collections.Generic.List<int> old = lst;
                 if(lst==null) lst = new List<global::System.Int32>();
@@ -329,7 +329,7 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
                 if(old!=null) value.UnlockedTypes = old;; // .UnlockedTypes/ProtoMember=9;
                 continue;}
             case 10: { // .PlayedOnceVoiceOvers/ProtoMember=10;
-                if(((object)value)==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
+                if(value==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
                 global::System.Collections.Generic.List<string> lst = value.PlayedOnceVoiceOvers;
                 global::System.Collections.Generic.List<string> old = lst;
                 if(lst==null) lst = new List<global::System.String>();
@@ -341,7 +341,7 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
                 if(old!=null) value.PlayedOnceVoiceOvers = old;; // .PlayedOnceVoiceOvers/ProtoMember=10;
                 continue;}
             case 11: { // .ButtonPromptsData/ProtoMember=11;
-                if(((object)value)==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
+                if(value==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
                 global::Persistence.ButtonPromptsData tmp = value.ButtonPromptsData;
                 SubItemToken token = ProtoReader.StartSubItem(source);
                 ButtonPromptsData obj = Read(tmp, source);
@@ -349,7 +349,7 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
                 if(obj!=null) value.ButtonPromptsData = obj;; // .ButtonPromptsData/ProtoMember=11;
                 continue;}
             case 12: { // .AchievementData/ProtoMember=12;
-                if(((object)value)==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
+                if(value==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
                 global::Persistence.AchievementData tmp = value.AchievementData;
                 SubItemToken token = ProtoReader.StartSubItem(source);
                 AchievementData obj = Read(tmp, source);
@@ -357,7 +357,7 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
                 if(obj!=null) value.AchievementData = obj;; // .AchievementData/ProtoMember=12;
                 continue;}
             case 13: { // .SeenRegion/ProtoMember=13;
-                if(((object)value)==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
+                if(value==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
                 global::System.Collections.Generic.List<string> lst = value.SeenRegion;
                 global::System.Collections.Generic.List<string> old = lst;
                 if(lst==null) lst = new List<global::System.String>();
@@ -369,36 +369,36 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
                 if(old!=null) value.SeenRegion = old;; // .SeenRegion/ProtoMember=13;
                 continue;}
             case 14: { // .IsPostEarlyAccess/ProtoMember=14;
-                if(((object)value)==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
+                if(value==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
                 // Scalars are assigned directly, and if the field appears twice the last value
                 // wins.
                 value.IsPostEarlyAccess = source.ReadBoolean(); // .IsPostEarlyAccess/ProtoMember=14;
                 continue;}
             case 15: { // .FixVersion/ProtoMember=15;
-                if(((object)value)==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
+                if(value==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
                 value.FixVersion = source.ReadInt32(); // .FixVersion/ProtoMember=15;
                 continue;}
             case 16: { // .HasKickstarterPaintjob/ProtoMember=16;
-                if(((object)value)==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
+                if(value==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
                 value.HasKickstarterPaintjob = source.ReadBoolean(); // .HasKickstarterPaintjob/ProtoMember=16;
                 continue;}
             // Unknown field numbers are skipped instead of failing, which lets older readers load
             // data written with newer fields.
             default:
-                if(((object)value)==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
+                if(value==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
                 source.SkipField();
                 break;
             }
         }
         // An empty input, with no field headers at all, still yields a new default object rather
         // than null.
-        if(((object)value)==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
+        if(value==null){ value = new global::Persistence.SavedGameData(); ProtoReader.NoteObject(value, source); }
         return value;
     }
     static private void Write(global::Persistence.BufferDictionnary value, ProtoWriter dest)
     {
-        if(((object)value).GetType()!=typeof(global::Persistence.BufferDictionnary)){
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Persistence.BufferDictionnary), ((object)value).GetType());
+        if(value.GetType()!=typeof(global::Persistence.BufferDictionnary)){
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Persistence.BufferDictionnary), value.GetType());
         }
         { // .Data/ProtoMember=1;
             global::System.Collections.Generic.Dictionary<string,byte[]> lst = value.Data;
@@ -422,7 +422,7 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
         while((field = source.ReadFieldHeader()) > 0) {
             switch(field){
             case 1: { // .Data/ProtoMember=1;
-                if(((object)value)==null){ value = new global::Persistence.BufferDictionnary(); ProtoReader.NoteObject(value, source); }
+                if(value==null){ value = new global::Persistence.BufferDictionnary(); ProtoReader.NoteObject(value, source); }
                 global::System.Collections.Generic.Dictionary<string,byte[]> lst = value.Data;
                 global::System.Collections.Generic.Dictionary<string,byte[]> old = lst;
                 // As with lists, an existing dictionary is filled in place and only a newly
@@ -439,18 +439,18 @@ public sealed partial class SavedGameDataSerializer : global::ProtoBuf.Meta.Type
                 if(old!=null) value.Data = old;; // .Data/ProtoMember=1;
                 continue;}
             default:
-                if(((object)value)==null){ value = new global::Persistence.BufferDictionnary(); ProtoReader.NoteObject(value, source); }
+                if(value==null){ value = new global::Persistence.BufferDictionnary(); ProtoReader.NoteObject(value, source); }
                 source.SkipField();
                 break;
             }
         }
-        if(((object)value)==null){ value = new global::Persistence.BufferDictionnary(); ProtoReader.NoteObject(value, source); }
+        if(value==null){ value = new global::Persistence.BufferDictionnary(); ProtoReader.NoteObject(value, source); }
         return value;
     }
     static private void Write(global::Persistence.SavedPrefsData value, ProtoWriter dest)
     {
-        if(((object)value).GetType()!=typeof(global::Persistence.SavedPrefsData)){
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Persistence.SavedPrefsData), ((object)value).GetType());
+        if(value.GetType()!=typeof(global::Persistence.SavedPrefsData)){
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Persistence.SavedPrefsData), value.GetType());
         }
         { // .Bools/ProtoMember=1;
             global::System.Collections.Generic.Dictionary<string,bool> lst = value.Bools;
