@@ -24,8 +24,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 					// filled, which protobuf-net uses for reference tracking.
 					ProtoReader.NoteObject(value = new PlayerInventoryInfo.JournalInfo(), source);
 				}
-				bool introEventPlayed = source.ReadBoolean();
-				value.IntroEventPlayed = introEventPlayed;
+				value.IntroEventPlayed = source.ReadBoolean();
 				continue;
 			}
 			}
@@ -76,8 +75,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 				{
 					ProtoReader.NoteObject(value = new PlayerInventoryInfo.HatchetInfo(), source);
 				}
-				bool firstTimeTakeOut = source.ReadBoolean();
-				value.FirstTimeTakeOut = firstTimeTakeOut;
+				value.FirstTimeTakeOut = source.ReadBoolean();
 				continue;
 			}
 			}
@@ -121,8 +119,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 				{
 					ProtoReader.NoteObject(value = new PlayerInventoryInfo.CrowbarInfo(), source);
 				}
-				bool firstTimeTakeOut = source.ReadBoolean();
-				value.FirstTimeTakeOut = firstTimeTakeOut;
+				value.FirstTimeTakeOut = source.ReadBoolean();
 				continue;
 			}
 			}
@@ -166,8 +163,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 				{
 					ProtoReader.NoteObject(value = new PlayerInventoryInfo.HammerInfo(), source);
 				}
-				bool firstTimeTakeOut = source.ReadBoolean();
-				value.FirstTimeTakeOut = firstTimeTakeOut;
+				value.FirstTimeTakeOut = source.ReadBoolean();
 				continue;
 			}
 			}
@@ -295,8 +291,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 				{
 					ProtoReader.NoteObject(value = new PlayerInventoryInfo.RevolverInfo(), source);
 				}
-				int ammoLeftInRevolver = source.ReadInt32();
-				value.AmmoLeftInRevolver = ammoLeftInRevolver;
+				value.AmmoLeftInRevolver = source.ReadInt32();
 				continue;
 			}
 			case 2:
@@ -305,8 +300,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 				{
 					ProtoReader.NoteObject(value = new PlayerInventoryInfo.RevolverInfo(), source);
 				}
-				bool firstReload = source.ReadBoolean();
-				value.FirstReload = firstReload;
+				value.FirstReload = source.ReadBoolean();
 				continue;
 			}
 			}
@@ -456,8 +450,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 				}
 				// ReadInt32 accepts the 10-byte varint that WriteInt32 emits for a negative value,
 				// so negative Type values round-trip.
-				int type = source.ReadInt32();
-				value.Type = type;
+				value.Type = source.ReadInt32();
 				continue;
 			}
 			case 2:
@@ -466,8 +459,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 				{
 					ProtoReader.NoteObject(value = new GameProgressionData.ProgressionInfo.Quest(), source);
 				}
-				int state = source.ReadInt32();
-				value.State = state;
+				value.State = source.ReadInt32();
 				continue;
 			}
 			}
@@ -519,8 +511,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 				{
 					ProtoReader.NoteObject(value = new GameProgressionData.ProgressionInfo.Log(), source);
 				}
-				int type = source.ReadInt32();
-				value.Type = type;
+				value.Type = source.ReadInt32();
 				continue;
 			}
 			case 2:
@@ -529,8 +520,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 				{
 					ProtoReader.NoteObject(value = new GameProgressionData.ProgressionInfo.Log(), source);
 				}
-				int state = source.ReadInt32();
-				value.State = state;
+				value.State = source.ReadInt32();
 				continue;
 			}
 			}
@@ -588,8 +578,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 				{
 					ProtoReader.NoteObject(value = new GameProgressionData.ProgressionInfo.Case(), source);
 				}
-				int type = source.ReadInt32();
-				value.Type = type;
+				value.Type = source.ReadInt32();
 				continue;
 			}
 			case 2:
@@ -598,8 +587,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 				{
 					ProtoReader.NoteObject(value = new GameProgressionData.ProgressionInfo.Case(), source);
 				}
-				int state = source.ReadInt32();
-				value.State = state;
+				value.State = source.ReadInt32();
 				continue;
 			}
 			case 3:
@@ -608,12 +596,12 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 				{
 					ProtoReader.NoteObject(value = new GameProgressionData.ProgressionInfo.Case(), source);
 				}
-				string text = source.ReadString();
+				string photoFileName = source.ReadString();
 				// PhotoFileName is overwritten only by a non-null string, so the current name is
 				// kept unless the stream supplies one.
-				if (text != null)
+				if (photoFileName != null)
 				{
-					value.PhotoFileName = text;
+					value.PhotoFileName = photoFileName;
 				}
 				continue;
 			}
@@ -666,8 +654,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 				{
 					ProtoReader.NoteObject(value = new GameProgressionData.ProgressionInfo.Document(), source);
 				}
-				int type = source.ReadInt32();
-				value.Type = type;
+				value.Type = source.ReadInt32();
 				continue;
 			}
 			case 2:
@@ -676,8 +663,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 				{
 					ProtoReader.NoteObject(value = new GameProgressionData.ProgressionInfo.Document(), source);
 				}
-				int state = source.ReadInt32();
-				value.State = state;
+				value.State = source.ReadInt32();
 				continue;
 			}
 			}
@@ -790,8 +776,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 				{
 					ProtoReader.NoteObject(value = new GameProgressionData.ProgressionInfo.Marker(), source);
 				}
-				int type = source.ReadInt32();
-				value.Type = type;
+				value.Type = source.ReadInt32();
 				continue;
 			}
 			case 2:
@@ -800,8 +785,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 				{
 					ProtoReader.NoteObject(value = new GameProgressionData.ProgressionInfo.Marker(), source);
 				}
-				bool isShown = source.ReadBoolean();
-				value.IsShown = isShown;
+				value.IsShown = source.ReadBoolean();
 				continue;
 			}
 			}
@@ -847,10 +831,10 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 					ProtoReader.NoteObject(value = new GameProgressionData.ProgressionInfo.ExtraPhoto(), source);
 				}
 				// Only a non-null string replaces PhotoFileName.
-				string text = source.ReadString();
-				if (text != null)
+				string photoFileName = source.ReadString();
+				if (photoFileName != null)
 				{
-					value.PhotoFileName = text;
+					value.PhotoFileName = photoFileName;
 				}
 				continue;
 			}

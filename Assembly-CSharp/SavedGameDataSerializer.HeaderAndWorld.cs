@@ -280,8 +280,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                         instance = new global::Persistence.SavedFileHeader();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int heaterId = source.ReadInt32();
-                    instance.HeaterId = heaterId;
+                    instance.HeaterId = source.ReadInt32();
                     break;
                 }
                 case 4:
@@ -291,8 +290,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                         instance = new global::Persistence.SavedFileHeader();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int dataVersion = source.ReadInt32();
-                    instance.DataVersion = dataVersion;
+                    instance.DataVersion = source.ReadInt32();
                     break;
                 }
                 case 5:
@@ -317,8 +315,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                         instance = new global::Persistence.SavedFileHeader();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    bool autoSave = source.ReadBoolean();
-                    instance.AutoSave = autoSave;
+                    instance.AutoSave = source.ReadBoolean();
                     break;
                 }
                 default:
@@ -479,8 +476,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                         instance = new global::Persistence.PlayerSurvivalStateInfo();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    float health = source.ReadSingle();
-                    instance.Health = health;
+                    instance.Health = source.ReadSingle();
                     break;
                 }
                 case 2:
@@ -490,8 +486,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                         instance = new global::Persistence.PlayerSurvivalStateInfo();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    float heat = source.ReadSingle();
-                    instance.Heat = heat;
+                    instance.Heat = source.ReadSingle();
                     break;
                 }
                 case 3:
@@ -501,8 +496,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                         instance = new global::Persistence.PlayerSurvivalStateInfo();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    float mood = source.ReadSingle();
-                    instance.Mood = mood;
+                    instance.Mood = source.ReadSingle();
                     break;
                 }
                 default:
@@ -533,11 +527,11 @@ public sealed partial class SavedGameDataSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::Persistence.ItemData), instance.GetType());
         }
-        string text = instance.guid;
-        if (text != null)
+        string guid = instance.guid;
+        if (guid != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoWriter.WriteString(text, dest);
+            ProtoWriter.WriteString(guid, dest);
         }
         bool isInInventory = instance.isInInventory;
         if (isInInventory)
@@ -608,11 +602,11 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                         instance = new global::Persistence.ItemData();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    string text = source.ReadString();
+                    string guid = source.ReadString();
                     // A null string does not clear an existing guid.
-                    if (text != null)
+                    if (guid != null)
                     {
-                        instance.guid = text;
+                        instance.guid = guid;
                     }
                     break;
                 }
@@ -623,8 +617,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                         instance = new global::Persistence.ItemData();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    bool isInInventory = source.ReadBoolean();
-                    instance.isInInventory = isInInventory;
+                    instance.isInInventory = source.ReadBoolean();
                     break;
                 }
                 case 3:
@@ -634,8 +627,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                         instance = new global::Persistence.ItemData();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    bool isDynamic = source.ReadBoolean();
-                    instance.isDynamic = isDynamic;
+                    instance.isDynamic = source.ReadBoolean();
                     break;
                 }
                 case 4:
@@ -645,8 +637,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                         instance = new global::Persistence.ItemData();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int stackCount = source.ReadInt32();
-                    instance.stackCount = stackCount;
+                    instance.stackCount = source.ReadInt32();
                     break;
                 }
                 case 5:
@@ -692,8 +683,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                         instance = new global::Persistence.ItemData();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    bool isNewInInventory = source.ReadBoolean();
-                    instance.isNewInInventory = isNewInInventory;
+                    instance.isNewInInventory = source.ReadBoolean();
                     break;
                 }
                 case 8:
@@ -703,8 +693,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                         instance = new global::Persistence.ItemData();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int inventoryId = source.ReadInt32();
-                    instance.InventoryId = inventoryId;
+                    instance.InventoryId = source.ReadInt32();
                     break;
                 }
                 default:
@@ -843,8 +832,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                         instance = new global::Persistence.VehicleData();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    bool sledUsed = source.ReadBoolean();
-                    instance.SledUsed = sledUsed;
+                    instance.SledUsed = source.ReadBoolean();
                     break;
                 }
                 case 4:
@@ -854,8 +842,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                         instance = new global::Persistence.VehicleData();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    bool pickupUsed = source.ReadBoolean();
-                    instance.PickupUsed = pickupUsed;
+                    instance.PickupUsed = source.ReadBoolean();
                     break;
                 }
                 case 5:
@@ -867,8 +854,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                     }
                     // Field 5 is read as a fixed 32-bit float, which matches the Fixed32 wire type
                     // used when writing.
-                    float pickupGas = source.ReadSingle();
-                    instance.PickupGas = pickupGas;
+                    instance.PickupGas = source.ReadSingle();
                     break;
                 }
                 case 6:
@@ -878,8 +864,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                         instance = new global::Persistence.VehicleData();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    bool pickupIntroBarrierOpened = source.ReadBoolean();
-                    instance.PickupIntroBarrierOpened = pickupIntroBarrierOpened;
+                    instance.PickupIntroBarrierOpened = source.ReadBoolean();
                     break;
                 }
                 case 7:
@@ -889,8 +874,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                         instance = new global::Persistence.VehicleData();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    int sledRepairStep = source.ReadInt32();
-                    instance.SledRepairStep = sledRepairStep;
+                    instance.SledRepairStep = source.ReadInt32();
                     break;
                 }
                 case 8:
@@ -900,8 +884,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                         instance = new global::Persistence.VehicleData();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    bool pickupStuck = source.ReadBoolean();
-                    instance.PickupStuck = pickupStuck;
+                    instance.PickupStuck = source.ReadBoolean();
                     break;
                 }
                 default:

@@ -178,8 +178,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.GameProgressionData(), source);
                             // Field 3 overwrites the current value. If the field repeats, the last
                             // occurrence wins.
-                            int currentStageIndex = source.ReadInt32();
-                            instance.CurrentStageIndex = currentStageIndex;
+                            instance.CurrentStageIndex = source.ReadInt32();
                         }
                     else
                     {
@@ -566,8 +565,7 @@
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
                     // Field 1 is assigned directly. Repeated occurrences overwrite each other, and
                     // the last one wins.
-                    bool isAnorakEquiped = source.ReadBoolean();
-                    instance.IsAnorakEquiped = isAnorakEquiped;
+                    instance.IsAnorakEquiped = source.ReadBoolean();
                 }
             if (instance == null)
                 global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);

@@ -368,8 +368,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
                     if (obj == null)
                         ProtoReader.NoteObject((obj = new Persistence.PlayerInventoryInfo.RifleInfo()), reader);
                     // A bool is read as a varint, and any nonzero value is taken as true.
-                    bool firstReload = reader.ReadBoolean();
-                    obj.FirstReload = firstReload;
+                    obj.FirstReload = reader.ReadBoolean();
                 }
                 else {
                     if (obj == null) ProtoReader.NoteObject((obj = new Persistence.PlayerInventoryInfo.RifleInfo()), reader);
@@ -379,8 +378,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
             else {
                 if (obj == null)
                     ProtoReader.NoteObject((obj = new Persistence.PlayerInventoryInfo.RifleInfo()), reader);
-                int ammoLeftInRifle = reader.ReadInt32();
-                obj.AmmoLeftInRifle = ammoLeftInRifle;
+                obj.AmmoLeftInRifle = reader.ReadInt32();
             }
         }
         if (obj == null)
@@ -412,8 +410,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
             else {
                 if (obj == null)
                     ProtoReader.NoteObject((obj = new Persistence.PlayerInventoryInfo.FlareGunInfo()), reader);
-                int ammoLeftInFlareGun = reader.ReadInt32();
-                obj.AmmoLeftInFlareGun = ammoLeftInFlareGun;
+                obj.AmmoLeftInFlareGun = reader.ReadInt32();
             }
         }
         if (obj == null)
@@ -446,8 +443,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
                 if (field == 2) {
                     if (obj == null)
                         ProtoReader.NoteObject((obj = new Persistence.PlayerInventoryInfo.PolaroidInfo()), reader);
-                    bool introEventPlayed = reader.ReadBoolean();
-                    obj.IntroEventPlayed = introEventPlayed;
+                    obj.IntroEventPlayed = reader.ReadBoolean();
                 }
                 else {
                     if (obj == null)
@@ -458,8 +454,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
             else {
                 if (obj == null)
                     ProtoReader.NoteObject((obj = new Persistence.PlayerInventoryInfo.PolaroidInfo()), reader);
-                int ammoLeftInPolaroid = reader.ReadInt32();
-                obj.AmmoLeftInPolaroid = ammoLeftInPolaroid;
+                obj.AmmoLeftInPolaroid = reader.ReadInt32();
             }
         }
         if (obj == null)
@@ -490,8 +485,7 @@ public sealed partial class SavedGameDataSerializer : TypeModel {
             else {
                 if (obj == null)
                     ProtoReader.NoteObject((obj = new Persistence.PlayerInventoryInfo.WorldMapInfo()), reader);
-                bool introEventPlayed = reader.ReadBoolean();
-                obj.IntroEventPlayed = introEventPlayed;
+                obj.IntroEventPlayed = reader.ReadBoolean();
             }
         }
         if (obj == null)
