@@ -690,18 +690,18 @@ public sealed partial class SavedGameDataSerializer : TypeModel
 		// The key is written even when it is 0, so a zero key is not lost.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(key, dest);
-		VisionData value2 = value.Value;
+		VisionData visionData = value.Value;
 		// A null value writes only the key. The reader then keeps the value the incoming pair
 		// already held.
-		if (value2 == null)
+		if (visionData == null)
 		{
 			return;
 		}
 		ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 		// StartSubItem and EndSubItem must stay paired around the nested write, because the token
 		// produces the length prefix for the VisionData bytes.
-		SubItemToken token = ProtoWriter.StartSubItem(value2, dest);
-		Write(value2, dest);
+		SubItemToken token = ProtoWriter.StartSubItem(visionData, dest);
+		Write(visionData, dest);
 		ProtoWriter.EndSubItem(token, dest);
 	}
 

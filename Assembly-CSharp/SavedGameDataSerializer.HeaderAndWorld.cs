@@ -392,13 +392,13 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                     // updated in place instead of being replaced.
                     global::Persistence.SerializableVector3 position = instance.Position;
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    global::Persistence.SerializableVector3 position2 = SavedGameDataSerializer.Read(position, source);
+                    position = SavedGameDataSerializer.Read(position, source);
                     ProtoReader.EndSubItem(token, source);
                     // The property is only set when the nested read produced an object. A null
                     // result never clears the existing Position.
-                    if (position2 != null)
+                    if (position != null)
                     {
-                        instance.Position = position2;
+                        instance.Position = position;
                     }
                     break;
                 }
@@ -411,11 +411,11 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                     }
                     global::Persistence.SerializableQuaternion rotation = instance.Rotation;
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    global::Persistence.SerializableQuaternion rotation2 = SavedGameDataSerializer.Read(rotation, source);
+                    rotation = SavedGameDataSerializer.Read(rotation, source);
                     ProtoReader.EndSubItem(token, source);
-                    if (rotation2 != null)
+                    if (rotation != null)
                     {
-                        instance.Rotation = rotation2;
+                        instance.Rotation = rotation;
                     }
                     break;
                 }
@@ -651,11 +651,11 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                     // only replaced when the result is non-null.
                     global::Persistence.SerializableVector3 position = instance.position;
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    global::Persistence.SerializableVector3 position2 = SavedGameDataSerializer.Read(position, source);
+                    position = SavedGameDataSerializer.Read(position, source);
                     ProtoReader.EndSubItem(token, source);
-                    if (position2 != null)
+                    if (position != null)
                     {
-                        instance.position = position2;
+                        instance.position = position;
                     }
                     break;
                 }
@@ -668,11 +668,11 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                     }
                     global::Persistence.SerializableQuaternion rotation = instance.rotation;
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    global::Persistence.SerializableQuaternion rotation2 = SavedGameDataSerializer.Read(rotation, source);
+                    rotation = SavedGameDataSerializer.Read(rotation, source);
                     ProtoReader.EndSubItem(token, source);
-                    if (rotation2 != null)
+                    if (rotation != null)
                     {
-                        instance.rotation = rotation2;
+                        instance.rotation = rotation;
                     }
                     break;
                 }
@@ -798,11 +798,11 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                     }
                     global::Persistence.SerializableLocation sledLocation = instance.SledLocation;
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    global::Persistence.SerializableLocation sledLocation2 = SavedGameDataSerializer.Read(sledLocation, source);
+                    sledLocation = SavedGameDataSerializer.Read(sledLocation, source);
                     ProtoReader.EndSubItem(token, source);
-                    if (sledLocation2 != null)
+                    if (sledLocation != null)
                     {
-                        instance.SledLocation = sledLocation2;
+                        instance.SledLocation = sledLocation;
                     }
                     break;
                 }
@@ -817,11 +817,11 @@ public sealed partial class SavedGameDataSerializer : TypeModel
                     // non-null result.
                     global::Persistence.SerializableLocation pickupLocation = instance.PickupLocation;
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    global::Persistence.SerializableLocation pickupLocation2 = SavedGameDataSerializer.Read(pickupLocation, source);
+                    pickupLocation = SavedGameDataSerializer.Read(pickupLocation, source);
                     ProtoReader.EndSubItem(token, source);
-                    if (pickupLocation2 != null)
+                    if (pickupLocation != null)
                     {
-                        instance.PickupLocation = pickupLocation2;
+                        instance.PickupLocation = pickupLocation;
                     }
                     break;
                 }
