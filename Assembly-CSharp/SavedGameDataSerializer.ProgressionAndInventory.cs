@@ -246,65 +246,65 @@
             if (flareGunInfo != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-                var token0 = global::ProtoBuf.ProtoWriter.StartSubItem(flareGunInfo, dest);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(flareGunInfo, dest);
                 Write(flareGunInfo, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             global::Persistence.PlayerInventoryInfo.PolaroidInfo polaroidInfo = instance.polaroidInfo;
             if (polaroidInfo != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-                var token1 = global::ProtoBuf.ProtoWriter.StartSubItem(polaroidInfo, dest);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(polaroidInfo, dest);
                 Write(polaroidInfo, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             global::Persistence.PlayerInventoryInfo.WorldMapInfo worldMapInfo = instance.worldMapInfo;
             if (worldMapInfo != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-                var token2 = global::ProtoBuf.ProtoWriter.StartSubItem(worldMapInfo, dest);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(worldMapInfo, dest);
                 Write(worldMapInfo, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             global::Persistence.PlayerInventoryInfo.JournalInfo journalInfo = instance.journalInfo;
             if (journalInfo != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-                var token3 = global::ProtoBuf.ProtoWriter.StartSubItem(journalInfo, dest);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(journalInfo, dest);
                 Write(journalInfo, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             global::Persistence.PlayerInventoryInfo.HatchetInfo hatchetInfo = instance.hatchetInfo;
             if (hatchetInfo != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
-                var token4 = global::ProtoBuf.ProtoWriter.StartSubItem(hatchetInfo, dest);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(hatchetInfo, dest);
                 Write(hatchetInfo, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             global::Persistence.PlayerInventoryInfo.CrowbarInfo crowbarInfo = instance.crowbarInfo;
             if (crowbarInfo != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
-                var token5 = global::ProtoBuf.ProtoWriter.StartSubItem(crowbarInfo, dest);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(crowbarInfo, dest);
                 Write(crowbarInfo, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token5, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             global::Persistence.PlayerInventoryInfo.HammerInfo hammerInfo = instance.hammerInfo;
             if (hammerInfo != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
-                var token6 = global::ProtoBuf.ProtoWriter.StartSubItem(hammerInfo, dest);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(hammerInfo, dest);
                 Write(hammerInfo, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token6, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             global::Persistence.CombineData combineData = instance.combineData;
             if (combineData != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
-                var token7 = global::ProtoBuf.ProtoWriter.StartSubItem(combineData, dest);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(combineData, dest);
                 Write(combineData, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token7, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             // A null array writes nothing, and so does an empty one. Both read back as "field
             // absent", which leaves the instance's existing value unchanged.
@@ -336,9 +336,9 @@
             if (revolverInfo != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, dest);
-                var token8 = global::ProtoBuf.ProtoWriter.StartSubItem(revolverInfo, dest);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(revolverInfo, dest);
                 Write(revolverInfo, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token8, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         /// <summary>
@@ -374,9 +374,9 @@
                                                                     if (instance == null)
                                                                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
                                                                     global::Persistence.PlayerInventoryInfo.RevolverInfo revolverInfo = instance.revolverInfo;
-                                                                    var token11 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                                                    var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                                                     revolverInfo = Read(revolverInfo, source);
-                                                                    global::ProtoBuf.ProtoReader.EndSubItem(token11, source);
+                                                                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                                                     if (revolverInfo != null)
                                                                         instance.revolverInfo = revolverInfo;
                                                                 }
@@ -423,13 +423,13 @@
                                                             // one varint per field header, repeated.
                                                             if (source.WireType == global::ProtoBuf.WireType.String)
                                                             {
-                                                                var token12 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                                                var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                                                 // The packed run ends when the sub-item's length is
                                                                 // used up. An empty packed block adds no values, but
                                                                 // the array is still reallocated.
                                                                 while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                                                                     items.Add(source.ReadInt32());
-                                                                global::ProtoBuf.ProtoReader.EndSubItem(token12, source);
+                                                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                                             }
                                                             else
                                                             {
@@ -465,9 +465,9 @@
                                                         if (instance == null)
                                                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
                                                         global::Persistence.CombineData combineData = instance.combineData;
-                                                        var token10 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                                         combineData = Read(combineData, source);
-                                                        global::ProtoBuf.ProtoReader.EndSubItem(token10, source);
+                                                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                                         if (combineData != null)
                                                             instance.combineData = combineData;
                                                     }
@@ -476,9 +476,9 @@
                                                     if (instance == null)
                                                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
                                                     global::Persistence.PlayerInventoryInfo.HammerInfo hammerInfo = instance.hammerInfo;
-                                                    var token9 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                                    var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                                     hammerInfo = Read(hammerInfo, source);
-                                                    global::ProtoBuf.ProtoReader.EndSubItem(token9, source);
+                                                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                                     if (hammerInfo != null)
                                                         instance.hammerInfo = hammerInfo;
                                                 }
@@ -487,9 +487,9 @@
                                                 if (instance == null)
                                                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
                                                 global::Persistence.PlayerInventoryInfo.CrowbarInfo crowbarInfo = instance.crowbarInfo;
-                                                var token8 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                                var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                                 crowbarInfo = Read(crowbarInfo, source);
-                                                global::ProtoBuf.ProtoReader.EndSubItem(token8, source);
+                                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                                 if (crowbarInfo != null)
                                                     instance.crowbarInfo = crowbarInfo;
                                             }
@@ -498,9 +498,9 @@
                                             if (instance == null)
                                                 global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
                                             global::Persistence.PlayerInventoryInfo.HatchetInfo hatchetInfo = instance.hatchetInfo;
-                                            var token7 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                             hatchetInfo = Read(hatchetInfo, source);
-                                            global::ProtoBuf.ProtoReader.EndSubItem(token7, source);
+                                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                             if (hatchetInfo != null)
                                                 instance.hatchetInfo = hatchetInfo;
                                         }
@@ -509,9 +509,9 @@
                                         if (instance == null)
                                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
                                         global::Persistence.PlayerInventoryInfo.JournalInfo journalInfo = instance.journalInfo;
-                                        var token6 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                         journalInfo = Read(journalInfo, source);
-                                        global::ProtoBuf.ProtoReader.EndSubItem(token6, source);
+                                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                         if (journalInfo != null)
                                             instance.journalInfo = journalInfo;
                                     }
@@ -520,9 +520,9 @@
                                     if (instance == null)
                                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
                                     global::Persistence.PlayerInventoryInfo.WorldMapInfo worldMapInfo = instance.worldMapInfo;
-                                    var token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                    var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                     worldMapInfo = Read(worldMapInfo, source);
-                                    global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
+                                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                     if (worldMapInfo != null)
                                         instance.worldMapInfo = worldMapInfo;
                                 }
@@ -531,9 +531,9 @@
                                 if (instance == null)
                                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
                                 global::Persistence.PlayerInventoryInfo.PolaroidInfo polaroidInfo = instance.polaroidInfo;
-                                var token4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 polaroidInfo = Read(polaroidInfo, source);
-                                global::ProtoBuf.ProtoReader.EndSubItem(token4, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 if (polaroidInfo != null)
                                     instance.polaroidInfo = polaroidInfo;
                             }
@@ -542,9 +542,9 @@
                             if (instance == null)
                                 global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
                             global::Persistence.PlayerInventoryInfo.FlareGunInfo flareGunInfo = instance.flareGunInfo;
-                            var token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             flareGunInfo = Read(flareGunInfo, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             if (flareGunInfo != null)
                                 instance.flareGunInfo = flareGunInfo;
                         }
@@ -553,9 +553,9 @@
                         if (instance == null)
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Persistence.PlayerInventoryInfo(), source);
                         global::Persistence.PlayerInventoryInfo.RifleInfo rifleInfo = instance.rifleInfo;
-                        var token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         rifleInfo = Read(rifleInfo, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         if (rifleInfo != null)
                             instance.rifleInfo = rifleInfo;
                     }
